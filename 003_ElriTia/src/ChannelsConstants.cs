@@ -1,0 +1,11 @@
+namespace ElriTia
+{
+    /// <summary>
+    /// Values equal the channel count.
+    /// </summary>
+    public enum ChannelsConstants : int
+    {
+        MONO = 1,
+        STEREO = 2
+    }
+}
