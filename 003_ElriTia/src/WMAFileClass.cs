@@ -11,7 +11,7 @@ namespace ElriTia
     [System.Runtime.InteropServices.ComSourceInterfaces("ElriTia._IWMAFileEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
-    public class WMAFileClass : IWMAFile, WMAFile, _IWMAFileEvents_Event
+    public partial class WMAFileClass : IWMAFile, WMAFile, _IWMAFileEvents_Event
     {
         /// <summary>
         /// The externs below carry no body; the runtime routes each one to the COM object by

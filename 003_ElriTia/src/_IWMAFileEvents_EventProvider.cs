@@ -111,8 +111,8 @@ namespace ElriTia
         // Methods
         public void Dispose()
         {
-            // Cleans up through Finalize and then suppresses it, so cleanup does not run twice.
-            this.Finalize();
+            // Cleans up now and then suppresses the finalizer, so cleanup does not run twice.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
