@@ -10,7 +10,7 @@ namespace MimeLin
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(MimeLin._IAudioEditorEvents))]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("B379E453-4EA4-11D4-88D8-B63E205F9173")]
-    public class AudioEditorClass : MimeLin.IAudioEditor, MimeLin.AudioEditor, _IAudioEditorEvents_Event
+    public partial class AudioEditorClass : MimeLin.IAudioEditor, MimeLin.AudioEditor, _IAudioEditorEvents_Event
     {
         /// <summary>
         /// DispIds must match the type library exactly, since late-bound callers resolve members by
