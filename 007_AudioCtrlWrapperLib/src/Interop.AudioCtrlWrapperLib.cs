@@ -72,7 +72,6 @@ namespace AudioCtrlWrapperLib
         
         public void Dispose()
         {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
