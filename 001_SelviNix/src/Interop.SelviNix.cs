@@ -6,9 +6,10 @@ namespace SelviNix
     
     
     /// <summary>
-    /// The ErrorConstants enumeration.
+    /// The ErrorCodeConstants enumeration: the return codes ElriTia and MimeLin name ErrorConstants.
+    /// Here ErrorConstants is the Error event's own enum (ecName..ecBitesCount, Interop.SelviNix.2.cs).
     /// </summary>
-    public enum ErrorConstants
+    public enum ErrorCodeConstants
     {
         
         /// <summary>
@@ -123,7 +124,7 @@ namespace SelviNix
     [Guid("FC05EDBA-80CC-4CFC-87C7-0E15010F835A")]
     [TypeLibType(2)]
     [ComImport()]
-    public class AudioTransformClass : IAudioTransform, AudioTransform, _IAudioTransformEvents_Event
+    public partial class AudioTransformClass : IAudioTransform, AudioTransform, _IAudioTransformEvents_Event
     {
         
         /// <summary>
@@ -364,7 +365,7 @@ namespace SelviNix
     [Guid("F7B73562-60B6-4DEE-92B4-384F98A302FB")]
     [TypeLibType(2)]
     [ComImport()]
-    public class AudioTransformDisplayClass : IAudioTransformDisplay, AudioTransformDisplay, _IAudioTransformDisplayEvents_Event
+    public partial class AudioTransformDisplayClass : IAudioTransformDisplay, AudioTransformDisplay, _IAudioTransformDisplayEvents_Event
     {
         
         [DispId(15)]
