@@ -3,6 +3,8 @@ namespace WeltaTo
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using MimeLin;
+    using FileSeekConstants = ElriTia.FileSeekConstants;
     
     /// <summary>
     /// Dual and dispatchable interface (type flags 0x1000 | 0x40 = 4160), so calls bind through the
