@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using WeldaBex.Classes.BaseClass;
-using WeldaBex.Functions;
 
 namespace WeldaBex.Classes
 {

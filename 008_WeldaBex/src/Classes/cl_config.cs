@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using WeldaBex.Classes.BaseClass;
-using WeldaBex.Functions;
 
 namespace WeldaBex.Classes
 {

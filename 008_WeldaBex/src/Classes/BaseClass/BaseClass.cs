@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
 using System.Globalization;
-using CryReport;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
 using WeldaBex;
-using prjZip;
-using WeldaBex.Config;
-using nsZip;
 
 namespace WeldaBex.Classes.BaseClass
 {
