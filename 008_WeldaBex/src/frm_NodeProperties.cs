@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WeldaBex.Classes;
 using WeldaBex.Classes.BaseClass;
-using Enums = WeldaBex.Classes.Enums;
+using Enums = WeldaBex.Enums;
 namespace WeldaBex
 {
     public class frm_NodeProperties : Form
@@ -52,7 +52,7 @@ namespace WeldaBex
         private DataGridViewCheckBoxColumn ShowLable;
         private DataGridViewTextBoxColumn PropType;
         private DataGridViewTextBoxColumn PropOlaviat;
-        private Components.ucOutputViewReport ucOutputViewReport1;
+        private ucOutputViewReport ucOutputViewReport1;
         private System.ComponentModel.IContainer components = null;
         #endregion
 
@@ -1121,7 +1121,7 @@ namespace WeldaBex
             this.ChBoSelectAllLable = new System.Windows.Forms.CheckBox();
             this.chBoSelectAllProp = new System.Windows.Forms.CheckBox();
             this.btnPrintWord = new System.Windows.Forms.Button();
-            this.ucOutputViewReport1 = new WeldaBex.Components.ucOutputViewReport();
+            this.ucOutputViewReport1 = new WeldaBex.ucOutputViewReport();
             this.progressBarCopyCut = new System.Windows.Forms.ProgressBar();
 
             ((System.ComponentModel.ISupportInitialize)(this.dgvItems)).BeginInit();

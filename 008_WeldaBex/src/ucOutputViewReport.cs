@@ -6,8 +6,6 @@ using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using WeldaBex.Classes.BaseClass;
 using WeldaBex.Classes;
-using WeldaBex.Forms.BaseForm;
-using WeldaBex.Forms.ReportForm;
 using WeldaBex.Properties;
 using WeldaBex.Reports;
 
@@ -1012,7 +1010,7 @@ namespace WeldaBex
                 }
                 else
                 {
-                    frmSendToPackItems ssfrm = new frmSendToPackItems(globalBank, frmCreatReport.frmMiddle);
+                    frmSendToPackItems ssfrm = new frmSendToPackItems(globalBank, this.frmMiddle);
                     // The package form receives the number of nodes under the root, the root id
                     // and the card list.
                     ssfrm.node = trPrint.Nodes[0].Nodes.Count;
