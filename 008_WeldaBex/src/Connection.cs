@@ -1,4 +1,3 @@
-using EvnoVanLibrary.FishCL;
 using System.Windows.Forms;
 
 namespace WeldaBex

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using EvnoVanLibrary.FShooks;
-using ExtendedRichTextBox;
 
 namespace WeldaBex
 {

@@ -417,6 +417,16 @@ namespace WeldaBex
             return bitmap;
         }
         /// <summary>
+        /// Before the rows are clipped, drops each top/bottom pair of Satrha that is less than
+        /// MinHeight rows high (with 1, a pair whose top and bottom are the same row).
+        /// </summary>
+        internal void PreviewFindSatrha(ArrayList Satrha, int MinHeight)
+        {
+            for (int i = Satrha.Count - 2; i >= 0; i -= 2)
+                if ((int)Satrha[i + 1] - (int)Satrha[i] < MinHeight)
+                    Satrha.RemoveRange(i, 2);
+        }
+        /// <summary>
         /// this function take parallelos and then clip the clip all of it.
         /// </summary>
         /// <param name="Satrha">pairs of top and bottom of rows</param>
