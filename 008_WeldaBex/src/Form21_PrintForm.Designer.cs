@@ -1,4 +1,4 @@
-namespace WeldaBex.Forms.ReportForm
+namespace WeldaBex
 {
     partial class Form21_PrintForm
     {

@@ -5,7 +5,7 @@ using WeldaBex.Classes.BaseClass;
 using WeldaBex.CR_Reports;
 using WeldaBex.Reports;
 
-namespace WeldaBex.Forms.ReportForm
+namespace WeldaBex
 {
     /// <summary>
     /// Print preview of the chosen cards: the report that fits the paper and the chosen fields
