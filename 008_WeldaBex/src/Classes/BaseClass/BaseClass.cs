@@ -1169,7 +1169,7 @@ namespace WeldaBex.Classes.BaseClass
         /// </summary>
         public static string AddFishToManba(long FID, System.Windows.Forms.TreeNode TrNoDestination, out long ID)
         {
-            Classes.Form.Form1 Frm = new WeldaBex.Classes.Form.Form1();
+            WeldaBex.Form1 Frm = new WeldaBex.Form1(null);
             ID = Frm.AddFishToManba(FID, TrNoDestination);
             if (ID == -1)
             {
