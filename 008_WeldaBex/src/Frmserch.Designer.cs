@@ -1220,29 +1220,29 @@ namespace WeldaBex {
 
         internal ComboBox cmbMozuKolliSearch;
 
-        private CheckBox chboNaqesSearchSimple;
+        internal CheckBox chboNaqesSearchSimple;
 
-        private CheckBox chboKamelSearchSimple;
+        internal CheckBox chboKamelSearchSimple;
 
-        private NumericUpDown numericOlaviatMozuSearch;
+        internal NumericUpDown numericOlaviatMozuSearch;
 
         private Label label59;
 
-        private NumericUpDown numericMozuKhasSearch;
+        internal NumericUpDown numericMozuKhasSearch;
 
-        private NumericUpDown numericMozuAmSearch;
+        internal NumericUpDown numericMozuAmSearch;
 
         private Label label56;
 
         private Label label57;
 
-        private NumericUpDown numericMozuKolliSearch;
+        internal NumericUpDown numericMozuKolliSearch;
 
         private Label label58;
 
-        private CheckBox cheboManbaSearch;
+        internal CheckBox cheboManbaSearch;
 
-        private TabControl tabControlSearchManba;
+        internal TabControl tabControlSearchManba;
 
         private TabPage tabPage6;
 
@@ -1258,17 +1258,17 @@ namespace WeldaBex {
 
         private Label label64;
 
-        private TextBox txtkeChapSearch;
+        internal TextBox txtkeChapSearch;
 
         private Label label65;
 
-        private TextBox txtKeSafheSearch;
+        internal TextBox txtKeSafheSearch;
 
         private Label label66;
 
         private Label label67;
 
-        private TextBox txtKeGeSearch;
+        internal TextBox txtKeGeSearch;
 
         private Label label68;
 
@@ -1276,27 +1276,27 @@ namespace WeldaBex {
 
         private GroupBox groupBox12;
 
-        private TextBox txtQoTozSearch;
+        internal TextBox txtQoTozSearch;
 
-        private ComboBox cmbQoSureSearch;
+        internal ComboBox cmbQoSureSearch;
 
         private Label label69;
 
         private Label label70;
 
-        private ComboBox cmbQoTaSearch;
+        internal ComboBox cmbQoTaSearch;
 
-        private ComboBox cmbQoAzSearch;
+        internal ComboBox cmbQoAzSearch;
 
         private Label label72;
 
         private Label label73;
 
-        private ComboBox cmbQoShomarehSearch;
+        internal ComboBox cmbQoShomarehSearch;
 
         private Label label74;
 
-        private ComboBox cmbQoSafSearch;
+        internal ComboBox cmbQoSafSearch;
 
         private Label label71;
 
@@ -1304,15 +1304,15 @@ namespace WeldaBex {
 
         private GroupBox groupBox13;
 
-        private MaskedTextBox txtMatDateSearch;
+        internal MaskedTextBox txtMatDateSearch;
 
-        private ComboBox cmbMatNamSearch;
+        internal ComboBox cmbMatNamSearch;
 
-        private ComboBox cmbMatNoeSearch;
+        internal ComboBox cmbMatNoeSearch;
 
         private Label label75;
 
-        private TextBox txtMatNeviSearch;
+        internal TextBox txtMatNeviSearch;
 
         private Label label76;
 
@@ -1324,27 +1324,27 @@ namespace WeldaBex {
 
         private Label label80;
 
-        private TextBox txtMatShomaSearch;
+        internal TextBox txtMatShomaSearch;
 
-        private TextBox txtMatSafheSearch;
+        internal TextBox txtMatSafheSearch;
 
         private TabPage tabPage10;
 
         private GroupBox groupBox14;
 
-        private ComboBox cmbInterAdrSearch;
+        internal ComboBox cmbInterAdrSearch;
 
-        private ComboBox cmbInterNamSearch;
+        internal ComboBox cmbInterNamSearch;
 
         private Label label81;
 
         private Label label82;
 
-        private ComboBox cmbInterNevisandehSearch;
+        internal ComboBox cmbInterNevisandehSearch;
 
         private Label label83;
 
-        private TextBox txtInterTozSearch;
+        internal TextBox txtInterTozSearch;
 
         private Label label84;
 
@@ -1352,13 +1352,13 @@ namespace WeldaBex {
 
         private GroupBox groupBox15;
 
-        private ComboBox cmbCdTolydSearch;
+        internal ComboBox cmbCdTolydSearch;
 
         private Label label85;
 
-        private ComboBox cmbCdNegaSearch;
+        internal ComboBox cmbCdNegaSearch;
 
-        private ComboBox cmbCdNamSearch;
+        internal ComboBox cmbCdNamSearch;
 
         private Label label86;
 
@@ -1366,27 +1366,27 @@ namespace WeldaBex {
 
         private Label label88;
 
-        private TextBox txtCdTozSearch;
+        internal TextBox txtCdTozSearch;
 
         private TabPage tabPage12;
 
         private GroupBox groupBox16;
 
-        private MaskedTextBox txtNaqlDateSearch;
+        internal MaskedTextBox txtNaqlDateSearch;
 
-        private ComboBox cmbNaqlTelSearch;
+        internal ComboBox cmbNaqlTelSearch;
 
-        private TextBox txtNaqlMakanSearch;
+        internal TextBox txtNaqlMakanSearch;
 
-        private ComboBox cmbNaqlGuyaSearch;
+        internal ComboBox cmbNaqlGuyaSearch;
 
         private Label label89;
 
-        private ComboBox cmbNaqlMonaseSearch;
+        internal ComboBox cmbNaqlMonaseSearch;
 
         private Label label90;
 
-        private TextBox txtNaqlEmailSearch;
+        internal TextBox txtNaqlEmailSearch;
 
         private Label label91;
 
@@ -1398,17 +1398,17 @@ namespace WeldaBex {
 
         private GroupBox groupBoxMozuMokhatab;
 
-        private MaskedTextBox maskDateSearch;
+        internal MaskedTextBox maskDateSearch;
 
-        private Button btnSearchSimple;
+        internal Button btnSearchSimple;
 
-        private ComboBox cmbNevisandehSearch;
+        internal ComboBox cmbNevisandehSearch;
 
-        private NumericUpDown numericMonasebatSearch;
+        internal NumericUpDown numericMonasebatSearch;
 
         private Label label60;
 
-        private NumericUpDown numericMokhatabSearch;
+        internal NumericUpDown numericMokhatabSearch;
 
         private SplitContainer splitContainer2;
 
