@@ -934,7 +934,7 @@ namespace WeldaBex
         }
 
         private void TSMIPictureEditor_Click(object sender, EventArgs e) { new PictureEditorForm(this).Show(this); }
-        private void TSMIContactUs_Click(object sender, EventArgs e) { new frmContactUs().ShowDialog(this); }
+        private void TSMIContactUs_Click(object sender, EventArgs e) { new Forms.frmContactUs().ShowDialog(this); }
         private void TSMIHelp_Click(object sender, EventArgs e) { new help().ShowDialog(this); }
         private void TSMIExit_Click(object sender, EventArgs e) { Close(); }
 

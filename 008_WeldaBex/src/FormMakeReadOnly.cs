@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Data.OleDb;
-using ExtendedRichTextBox;
 using CrystalDecisions.CrystalReports.Engine; 
 using System.Resources;
 

@@ -229,7 +229,7 @@ namespace WeldaBex
 			{
 				cl_config Obj_config=new cl_config();
 				Obj_config.Fetch(1);
-				BaseClass.BaseClass.ISShowNokteRooz=Obj_config.ISShowNokteRooz=System.Convert.ToInt16(checkBox1.Checked);
+				Classes.BaseClass.BaseClass.ISShowNokteRooz=Obj_config.ISShowNokteRooz=System.Convert.ToInt16(checkBox1.Checked);
 				Obj_config.Update(1);
 				this.Close();
 			}

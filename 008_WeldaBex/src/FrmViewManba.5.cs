@@ -6,7 +6,6 @@ using WeldaBex.Classes;
 using Microsoft.Office.Interop.Word;
 
 using System.Data.SqlClient ;
-using DBFuncs;
 using System.Data.OleDb;
 using System.Media;
 

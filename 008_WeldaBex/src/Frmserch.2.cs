@@ -27,10 +27,10 @@ namespace WeldaBex {
         /// <summary>Adapters on the open bank and a tab for each tree under the search panel.</summary>
         private void InitSearch() {
             OleDbConnection cn = new OleDbConnection(Form1.FishPath);
-            oleDbDataAdapter1 = new OleDbDataAdapter(new OleDbCommand("SELECT NID, PID, Title, Sath FROM TNemayeh ORDER BY Olaviat, Title", cn));
-            oleDbDataAdapter2_group = new OleDbDataAdapter(new OleDbCommand("SELECT IDGrupe, NaGrupe FROM TGrupe ORDER BY Olaviat, NaGrupe", cn));
-            oleDbDataAdapter2_Mokhatab = new OleDbDataAdapter(new OleDbCommand("SELECT CID, Title FROM TCode WHERE CodeID = 1 ORDER BY Olaviat, Title", cn));
-            oleDbDataAdapter2_monasebat = new OleDbDataAdapter(new OleDbCommand("SELECT CID, Title FROM TCode WHERE CodeID = 2 ORDER BY Olaviat, Title", cn));
+            oleDbDataAdapter1 = Adapter("SELECT NID, PID, Title, Sath FROM TNemayeh ORDER BY Olaviat, Title", cn);
+            oleDbDataAdapter2_group = Adapter("SELECT IDGrupe, NaGrupe FROM TGrupe ORDER BY Olaviat, NaGrupe", cn);
+            oleDbDataAdapter2_Mokhatab = Adapter("SELECT CID, Title FROM TCode WHERE CodeID = 1 ORDER BY Olaviat, Title", cn);
+            oleDbDataAdapter2_monasebat = Adapter("SELECT CID, Title FROM TCode WHERE CodeID = 2 ORDER BY Olaviat, Title", cn);
             TabControl Trees = new TabControl();
             Trees.Dock = DockStyle.Bottom;
             Trees.Height = 200;
@@ -43,6 +43,12 @@ namespace WeldaBex {
             Height += Trees.Height;
             RightToLeft = RightToLeft.Yes;
             Text = "جستجو";
+        }
+
+        private static OleDbDataAdapter Adapter(string Sql, OleDbConnection cn) {
+            OleDbDataAdapter a = new OleDbDataAdapter();
+            a.SelectCommand = new OleDbCommand(Sql, cn);
+            return a;
         }
 
         private static void AddTreePage(TabControl Tabs, string Text, TreeView Tree) {
