@@ -93,8 +93,8 @@ namespace UpdateNewVersionFish
             {
                 client = new WebClient();
                 client.DownloadProgressChanged += client_DownloadProgressChanged;
-                client.DownloadFileAsync(new Uri(updateStatus), rarFileName);
                 client.DownloadFileCompleted += client_DownloadFileCompleted;
+                client.DownloadFileAsync(new Uri(updateStatus), rarFileName);
             });
             picDownloading.Visible = true;
             Application.DoEvents();
