@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
 using System.Globalization;
-using CryReport;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
 using WeldaBex;
-using prjZip;
-using WeldaBex.Config;
-using nsZip;
 
 namespace WeldaBex.Classes.BaseClass
 {
@@ -1169,7 +1165,7 @@ namespace WeldaBex.Classes.BaseClass
         /// </summary>
         public static string AddFishToManba(long FID, System.Windows.Forms.TreeNode TrNoDestination, out long ID)
         {
-            Classes.Form.Form1 Frm = new WeldaBex.Classes.Form.Form1();
+            WeldaBex.Form1 Frm = new WeldaBex.Form1(null);
             ID = Frm.AddFishToManba(FID, TrNoDestination);
             if (ID == -1)
             {
