@@ -121,7 +121,6 @@ namespace Schematrix
 		{
 			this.Close();
 			this._reader = RarReader.Open(archivePathName, new ReaderOptions());
-			this._openMode = openMode;
 			if (this.NewVolume != null)
 				this.NewVolume(this, new NewVolumeEventArgs(archivePathName, 1, true));
 		}
@@ -198,7 +197,6 @@ namespace Schematrix
 		}
 
 		private String _destinationPath = "";
-		private OpenMode _openMode;
 		private IReader _reader;
 		private RarFile _currentFile;
 	}
