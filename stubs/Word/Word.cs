@@ -9,9 +9,9 @@ using System.Windows.Forms;
 
 namespace Microsoft.Office.Interop.Word
 {
-    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2, wdAlignParagraphJustify = 3 }
+    public enum WdParagraphAlignment { wdAlignParagraphCenter = 1 }
 
-    public enum WdBaselineAlignment { wdBaselineAlignTop = 0, wdBaselineAlignCenter = 1, wdBaselineAlignBaseline = 2, wdBaselineAlignFarEast50 = 3, wdBaselineAlignAuto = 4 }
+    public enum WdBaselineAlignment { wdBaselineAlignCenter = 1 }
 
     public enum WdBreakType { wdLineBreak = 6 }
 
@@ -99,8 +99,8 @@ namespace Microsoft.Office.Interop.Word
             End = end;
         }
 
-        public int Start { get; private set; }
-        public int End { get; private set; }
+        internal int Start { get; private set; }
+        internal int End { get; private set; }
 
         public string Text
         {
