@@ -272,7 +272,6 @@ namespace WeldaBex {
       this.Font = new Font("Tahoma", 8.25F);
       this.Name = "FrmViewManba";
       this.RightToLeft = RightToLeft.Yes;
-      this.RightToLeftLayout = true;
       this.StartPosition = FormStartPosition.CenterParent;
       this.Text = "فیش";
       this.Load += new EventHandler(this.FrmViewManba_Load);
@@ -313,18 +312,20 @@ namespace WeldaBex {
     }
 
     /// <summary>
-    /// A four-column grid filling the parent: caption, main field, priority or extra, button.
+    /// A four-column grid filling the parent, from the right: caption, main field, priority or
+    /// extra, button. The columns are placed right to left here, so the grid itself is not mirrored.
     /// </summary>
     private static TableLayoutPanel Grid(Control parent)
     {
       TableLayoutPanel grid = new TableLayoutPanel();
       grid.Dock = DockStyle.Fill;
       grid.AutoScroll = true;
+      grid.RightToLeft = RightToLeft.No;
       grid.ColumnCount = 4;
-      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
-      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
       grid.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 70F));
+      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80F));
+      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+      grid.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 90F));
       parent.Controls.Add(grid);
       return grid;
     }
@@ -336,13 +337,16 @@ namespace WeldaBex {
       Label label = new Label();
       label.Text = caption;
       label.AutoSize = true;
-      label.Anchor = AnchorStyles.Right;
-      grid.Controls.Add(label, 0, row);
+      label.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+      label.Margin = new Padding(3, 6, 3, 0);
+      label.RightToLeft = RightToLeft.Yes;
+      grid.Controls.Add(label, 3, row);
       for (int i = 0; i < fields.Length; i++)
       {
         if (fields[i] == null) continue;
         fields[i].Dock = DockStyle.Fill;
-        grid.Controls.Add(fields[i], i + 1, row);
+        if (!(fields[i] is MaskedTextBox)) fields[i].RightToLeft = RightToLeft.Yes;
+        grid.Controls.Add(fields[i], 2 - i, row);
       }
     }
 
@@ -351,6 +355,7 @@ namespace WeldaBex {
       int row = grid.RowCount++;
       grid.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
       control.Dock = DockStyle.Fill;
+      control.RightToLeft = RightToLeft.Yes;
       grid.Controls.Add(control, 0, row);
       grid.SetColumnSpan(control, 4);
     }
