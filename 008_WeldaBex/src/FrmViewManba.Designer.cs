@@ -27,7 +27,16 @@ namespace WeldaBex {
       this.Edit.Text = "ویرایش";
       this.Search.Name = "Search";
       this.Search.Text = "جستجو";
-      this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
+      // The handler selects tabs itself. On Windows the TabControl raises no event for a selection
+      // made while its handler runs; Mono raises it again, which would never end. Nested
+      // selections are therefore not passed on, as on Windows.
+      this.tabControl1.SelectedIndexChanged += delegate(object sender, EventArgs e)
+      {
+        if (this.inTabChange) return;
+        this.inTabChange = true;
+        try { this.tabControl1_SelectedIndexChanged(sender, e); }
+        finally { this.inTabChange = false; }
+      };
 
       // View
       this.txtNevisandehView = ViewBox("txtNevisandehView");
@@ -361,6 +370,7 @@ namespace WeldaBex {
     }
 
     internal long FishID;
+    private bool inTabChange;
     private string NoOnvan = "بدون عنوان";
     internal Frmserch fr4;
     private TabPage View;
