@@ -204,9 +204,11 @@ namespace WeldaBex
             //
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.splitContainer1.Panel1.Controls.Add(this.tabControlTrees);
-            this.splitContainer1.Panel2.Controls.Add(this.tabControlFishes);
-            this.splitContainer1.SplitterDistance = 300;
+            this.splitContainer1.Panel1.Controls.Add(this.tabControlFishes);
+            this.splitContainer1.Panel2.Controls.Add(this.tabControlTrees);
+            this.splitContainer1.Size = new System.Drawing.Size(1000, 624);
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
+            this.splitContainer1.SplitterDistance = 680;
             //
             // tabControlTrees
             //

@@ -136,7 +136,7 @@ namespace WeldaBex
                 // Disabled first so repeated key presses or clicks cannot start this sequence a
                 // second time while it is running.
                 Enabled = false;
-                webBrowser2.Url = null;
+                webBrowser2.Navigate("about:blank");
                 // The splash is only hidden, never closed. It must stay alive because closing it
                 // ends Application.Run and the application with it.
                 Hide();
