@@ -835,10 +835,23 @@ namespace WeldaBex
         #region Menu
         private void TSMINewFish_Click(object sender, EventArgs e) { CreateNewFish(); }
 
+        /// <summary>
+        /// Opens FrmViewManba on the selected card (Show 1: its view, which reads the saved card
+        /// FishID) or on the search tab.
+        /// </summary>
         private void ShowView(int Show)
         {
-            if (tabControlFishes.TabCount == 0) CreateNewFish();
+            long FID = -1;
+            if (tabControlFishes.SelectedIndex != -1)
+                FID = Convert.ToInt64(dataSet1.Tables[0].Rows[tabControlFishes.SelectedIndex]["MyFID"]);
+            if (Show == 1 && FID == -1)
+            {
+                WorkTypeFUN(" ابتدا یک فیش ذخیره شده را باز کنید ", MessageBoxButtons.OK);
+                return;
+            }
+            if (ViewOpen) frmView.Close();
             frmView = new FrmViewManba(this, Show);
+            frmView.FishID = FID;
             frmView.Show(this);
         }
 
