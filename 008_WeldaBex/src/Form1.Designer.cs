@@ -25,7 +25,6 @@ namespace WeldaBex
             this.TSMIFishes = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIView = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMISearch = new System.Windows.Forms.ToolStripMenuItem();
-            this.TSMISearchForm = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIDomain = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMINew = new System.Windows.Forms.ToolStripMenuItem();
@@ -104,13 +103,11 @@ namespace WeldaBex
             this.TSMIExit.Click += new System.EventHandler(this.TSMIExit_Click);
             this.TSMIFishes.Text = "فیش ها";
             this.TSMIFishes.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSMIView, this.TSMISearch, this.TSMISearchForm, this.TSMIDomain, this.TSMIEdit});
+            this.TSMIView, this.TSMISearch, this.TSMIDomain, this.TSMIEdit});
             this.TSMIView.Text = "مشاهده و ویرایش فیش";
             this.TSMIView.Click += new System.EventHandler(this.TSMIView_Click);
             this.TSMISearch.Text = "جستجو";
             this.TSMISearch.Click += new System.EventHandler(this.TSMISearch_Click);
-            this.TSMISearchForm.Text = "فرم جستجو";
-            this.TSMISearchForm.Click += new System.EventHandler(this.TSMISearchForm_Click);
             this.TSMIDomain.Text = "دامنه جستجو";
             this.TSMIDomain.Click += new System.EventHandler(this.TSMIDomain_Click);
             this.TSMIEdit.Text = "ویرایش موضوعات، گروه ها، مخاطبان و مناسبت ها";
@@ -329,7 +326,7 @@ namespace WeldaBex
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem TSMIFile, TSMINewFish, TSMICloseFish, TSMIExit;
-        private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMISearchForm, TSMIDomain, TSMIEdit;
+        private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMIDomain, TSMIEdit;
         private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan;
         private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword;
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;

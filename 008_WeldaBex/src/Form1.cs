@@ -29,7 +29,7 @@ namespace WeldaBex
         internal bool FlagOpen = false;
         /// <summary>Persian name of the open bank; the root text of its trees.</summary>
         internal string CurentBank = "";
-        /// <summary>The search form, while it is open (CheckSearch).</summary>
+        /// <summary>The search form of the open view screen (its Search tab), while it is open (CheckSearch).</summary>
         internal Frmserch fr4;
         internal bool CheckSearch = false;
         internal int ShomarehTabSearch = 0;
@@ -119,7 +119,6 @@ namespace WeldaBex
             if (!InLoad)
                 BaseClass.SetConfig(Enums.Config.ActiveBanck, Name);
             Text = "فیش نویسی - " + CurentBank;
-            if (fr4 != null) fr4.Close();
             if (frmView != null) frmView.Close();
             tabControlFishes.TabPages.Clear();
             dataSet1.Tables[0].Rows.Clear();
@@ -589,18 +588,13 @@ namespace WeldaBex
         internal void FillcmbMokhatabEdit() { if (ViewOpen) frmView.FillcmbMokhatabEdit(); }
         internal void FillcmbMonasebatEdit() { if (ViewOpen) frmView.FillcmbMonasebatEdit(); }
 
-        /// <summary>Fills the named source lists of the view screen and of the search form with the distinct values of a column.</summary>
+        /// <summary>Fills the named source lists of the view screen (its edit panel and its search form) with the distinct values of a column.</summary>
         private void FillSourceCombos(string Sql, params string[] Names)
         {
             DataTable t = Table(Sql);
             foreach (string Name in Names)
             {
                 ComboBox c = ViewControl(Name) as ComboBox;
-                if (c == null && CheckSearch)
-                {
-                    Control[] f = fr4.Controls.Find(Name, true);
-                    if (f.Length != 0) c = f[0] as ComboBox;
-                }
                 if (c == null) continue;
                 string Text = c.Text;
                 c.Items.Clear();
@@ -852,21 +846,15 @@ namespace WeldaBex
             if (ViewOpen) frmView.Close();
             frmView = new FrmViewManba(this, Show);
             frmView.FishID = FID;
+            frmView.FormClosed += delegate { CheckSearch = false; fr4 = null; };
             frmView.Show(this);
+            fr4 = frmView.fr4;
+            CheckSearch = true;
+            fr4.FillAll(this);
         }
 
         private void TSMIView_Click(object sender, EventArgs e) { ShowView(1); }
         private void TSMISearch_Click(object sender, EventArgs e) { ShowView(2); }
-
-        private void TSMISearchForm_Click(object sender, EventArgs e)
-        {
-            if (CheckSearch) { fr4.Activate(); return; }
-            fr4 = new Frmserch();
-            fr4.FormClosed += delegate { CheckSearch = false; fr4 = null; };
-            CheckSearch = true;
-            fr4.Show(this);
-            fr4.FillAll(this);
-        }
 
         private void TSMIEdit_Click(object sender, EventArgs e) { new Form19_Edit(this).ShowDialog(this); }
         private void TSMIReadOnly_Click(object sender, EventArgs e) { new FormMakeReadOnly(this).ShowDialog(this); }

@@ -5,8 +5,9 @@ using System.Windows.Forms;
 
 namespace WeldaBex {
     /// <summary>
-    /// The search form that the main window keeps as fr4 while it is open: its lists and the
-    /// topic, group, audience and occasion trees of the open bank. Form19_Edit and FrmViewManba
+    /// The search panel of FrmViewManba's Search tab, which the main window keeps as fr4 while
+    /// the view screen is open: its lists and the topic, group, audience and occasion trees of the
+    /// open bank. Form19_Edit and FrmViewManba
     /// refresh them after every change while Form1.CheckSearch is set.
     /// </summary>
     public partial class Frmserch {
@@ -41,8 +42,6 @@ namespace WeldaBex {
             AddTreePage(Trees, "مناسبت", treeView1_monasebat);
             Controls.Add(Trees);
             Height += Trees.Height;
-            RightToLeft = RightToLeft.Yes;
-            Text = "جستجو";
         }
 
         private static OleDbDataAdapter Adapter(string Sql, OleDbConnection cn) {
@@ -59,16 +58,12 @@ namespace WeldaBex {
             Tabs.TabPages.Add(p);
         }
 
-        /// <summary>Fills every list and tree, as the main window does when it opens this form.</summary>
+        /// <summary>Fills the four trees from the open bank, as the main window does when the view screen opens.</summary>
         internal void FillAll(Form1 f1) {
             frm1 = f1;
-            Fill_GTitle(); Fill_PuTitel(); Fill_PeTitel();
-            Fill_group(); Fill_Mokh(); Fill_Mona(); Fill_Nevisandeh(); FillSours();
             dataSet1_search1.Clear();
             oleDbDataAdapter1.Fill(dataSet1_search1);
-            TreeNode t = new TreeNode(frm1.CurentBank);
-            t.Name = "-1";
-            tv1_se_onvan.Nodes.Add(t);
+            TreeNode t = tv1_se_onvan.Nodes.Add("-1", frm1.CurentBank);
             Fill_Nodes(t, -1);
             dataSet1_group1.Clear();
             oleDbDataAdapter2_group.Fill(dataSet1_group1);
