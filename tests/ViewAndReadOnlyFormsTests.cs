@@ -1,0 +1,84 @@
+using System.Reflection;
+using System.Windows.Forms;
+using WeldaBex;
+using WeldaBex.Classes;
+using Xunit;
+
+namespace Fish.Tests
+{
+    public class ViewAndReadOnlyFormsTests
+    {
+        private static Form1 OpenShippedBank()
+        {
+            MainWindowTests.UseShippedDatabases();
+            var main = new Form1(null);
+            main.InLoad = true;
+            main.AllLoadWork();
+            return main;
+        }
+
+        private static void Type(Control box, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new KeyPressEventArgs(key) });
+        }
+
+        [Fact]
+        public void SearchTabTakesSourceFiltersOnlyWhileItsBoxIsChecked()
+        {
+            using (Form1 main = OpenShippedBank())
+            using (var view = new FrmViewManba(main, 2))
+            {
+                view.Show();
+                Assert.Equal("Search", view.tabControl1.SelectedTab.Name);
+                Assert.Equal("بدون انتخاب", view.cmbMokhatabSearch.Text);
+
+                view.cheboManbaSearch.Checked = true;
+                view.tabControlSearchManba.SelectedIndex = 2;
+                Assert.True(view.tabControlSearchManba.Enabled);
+                view.cheboManbaSearch.Checked = false;
+                Assert.False(view.tabControlSearchManba.Enabled);
+                Assert.Equal(-1, view.tabControlSearchManba.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void TypingInABookViewFieldOpensTheBookEditPageWithTheTextAndTheKey()
+        {
+            using (Form1 main = OpenShippedBank())
+            using (var view = new FrmViewManba(main, 2))
+            {
+                view.Show();
+                view.txtketabOnvanView.Text = "گلستان";
+                view.txtketabNevisandehView.Text = "سعدی";
+
+                Type(view.txtketabOnvanView, 'ی');
+
+                Assert.Equal("Edit", view.tabControl1.SelectedTab.Name);
+                Assert.Same(view.tabPage1, view.tabControlManbaEdit.SelectedTab);
+                Assert.Equal("گلستانی", view.cmbketabOnvanEdit.Text);
+                Assert.Equal("سعدی", view.cmbketabNevisandehEdit.Text);
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyFormListsEachGroupNameOnceInNameOrder()
+        {
+            using (Form1 main = OpenShippedBank())
+            {
+                foreach (string name in new[] { "ب", "الف", "ب" })
+                    Assert.Equal("", new cl_TGrupe { NaGrupe = name }.insert());
+                using (var form = new FormMakeReadOnly(main))
+                {
+                    form.Show();
+                    var names = new string[form.ComBoxGrup.Items.Count];
+                    form.ComBoxGrup.Items.CopyTo(names, 0);
+                    Assert.Contains("الف", names);
+                    Assert.Single(names, n => n == "ب");
+                    Assert.True(System.Array.IndexOf(names, "الف") < System.Array.IndexOf(names, "ب"));
+                    Assert.Equal(names[0], form.ComBoxGrup.Text);
+                }
+            }
+        }
+    }
+}
