@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using WeldaBex;
@@ -78,6 +81,37 @@ namespace Fish.Tests
                     Assert.True(System.Array.IndexOf(names, "الف") < System.Array.IndexOf(names, "ب"));
                     Assert.Equal(names[0], form.ComBoxGrup.Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyCopyTakesANewCardAndThenItsChange()
+        {
+            using (Form1 main = OpenShippedBank())
+            using (var form = new FormMakeReadOnly(main))
+            {
+                string copy = Path.Combine(Path.GetTempPath(), "ro" + Guid.NewGuid().ToString("N") + ".mdb");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty_database", "fish1_RO.mdb"), copy);
+                form.oleDbConnection2_WriteOutPut.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + copy;
+                DataTable fish = form.dsGeneralOut1.TFish;
+                form.OleDBDA_Out_TFish.Fill(fish);
+                DataRow card = fish.NewRow();
+                card["KHolFish"] = "خلاصه";
+                card["WrFish"] = "سعدی";
+                card["SaveType"] = 2;
+                card["PriGeTi"] = 0;
+                fish.Rows.Add(card);
+                form.OleDBDA_Out_TFish.Update(fish);
+                fish.Clear();
+                form.OleDBDA_Out_TFish.Fill(fish);
+                fish.Rows[fish.Rows.Count - 1]["WrFish"] = "حافظ";
+                form.OleDBDA_Out_TFish.Update(fish);
+
+                var again = new DataTable();
+                form.OleDBDA_Out_TFish.Fill(again);
+                Assert.Equal(fish.Rows.Count, again.Rows.Count);
+                Assert.Equal("حافظ", again.Rows[again.Rows.Count - 1]["WrFish"]);
+                Assert.Equal("خلاصه", again.Rows[again.Rows.Count - 1]["KHolFish"]);
             }
         }
     }
