@@ -46,6 +46,27 @@ namespace Fish.Tests
         }
 
         [Fact]
+        public void ViewTabShowsTheCardsWriterAndItsBookSourceOnTheBookPage()
+        {
+            using (Form1 main = OpenShippedBank())
+            {
+                var card = new cl_TFish { KHolFish = "خلاصه", WrFish = "سعدی", DateSave = "14020102" };
+                Assert.Equal("", card.Insert());
+                long fid = card.GetMaxID();
+                Assert.Equal("", new cl_FishManaba { FID = fid, SoTitel = 0, Pro1 = "گلستان", Pro3 = "سعدی" }.Insert());
+                using (var view = new FrmViewManba(main, 1))
+                {
+                    view.FishID = fid;
+                    view.Show();
+                    Assert.Equal("View", view.tabControl1.SelectedTab.Name);
+                    Assert.Equal("سعدی", view.txtNevisandehView.Text);
+                    Assert.Equal(0, view.tabControlManbaView.SelectedIndex);
+                    Assert.Equal("گلستان", view.txtketabOnvanView.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void TypingInABookViewFieldOpensTheBookEditPageWithTheTextAndTheKey()
         {
             using (Form1 main = OpenShippedBank())

@@ -14,7 +14,7 @@ namespace WeldaBex {
     {
       this.components = new System.ComponentModel.Container();
       this.SuspendLayout();
-      this.tabControl1 = new TabControl();
+      this.tabControl1 = Named(new TabControl(), "tabControl1");
       this.View = new TabPage();
       this.Edit = new TabPage();
       this.Search = new TabPage();
@@ -40,7 +40,7 @@ namespace WeldaBex {
 
       // View
       this.txtNevisandehView = ViewBox("txtNevisandehView");
-      this.MaskDateView = new MaskedTextBox();
+      this.MaskDateView = Named(new MaskedTextBox(), "MaskDateView");
       this.MaskDateView.Mask = "0000/00/00";
       this.MaskDateView.ReadOnly = true;
       this.MaskDateView.RightToLeft = RightToLeft.No;
@@ -66,7 +66,7 @@ namespace WeldaBex {
       this.btnGroupViewDel = DelButton("btnGroupViewDel", this.btnGroupViewDel_Click);
       this.btnGhalebViewDel = DelButton("btnGhalebViewDel", this.btnGhalebViewDel_Click);
       this.btnManbaViewDel = DelButton("btnManbaViewDel", this.btnManbaViewDel_Click);
-      this.ucViewManba1 = new UCViewManba();
+      this.ucViewManba1 = Named(new UCViewManba(), "ucViewManba1");
       this.ucViewManba1.Dock = DockStyle.Fill;
       // The book fields of the control carry the names the KeyPress handler dispatches on.
       this.txtketabOnvanView.Name = "txtketabOnvanView";
@@ -103,28 +103,28 @@ namespace WeldaBex {
         c.KeyPress += new KeyPressEventHandler(this.txtMozuKolliView_KeyPress);
 
       // Edit
-      this.cmbNevisandehEdit = new ComboBox();
-      this.maskDateEdit = new MaskedTextBox();
+      this.cmbNevisandehEdit = Named(new ComboBox(), "cmbNevisandehEdit");
+      this.maskDateEdit = Named(new MaskedTextBox(), "maskDateEdit");
       this.maskDateEdit.Mask = "0000/00/00";
       this.maskDateEdit.RightToLeft = RightToLeft.No;
-      this.cmbMozuKolliEdit = new ComboBox();
-      this.cmbMozuAmEdit = new ComboBox();
-      this.cmbMozuKhasEdit = new ComboBox();
-      this.numericMozuKolliEdit = new NumericUpDown();
-      this.numericMozuAmEdit = new NumericUpDown();
-      this.numericMozuKhasEdit = new NumericUpDown();
-      this.txtMozuPathEdit = new TextBox();
+      this.cmbMozuKolliEdit = Named(new ComboBox(), "cmbMozuKolliEdit");
+      this.cmbMozuAmEdit = Named(new ComboBox(), "cmbMozuAmEdit");
+      this.cmbMozuKhasEdit = Named(new ComboBox(), "cmbMozuKhasEdit");
+      this.numericMozuKolliEdit = Named(new NumericUpDown(), "numericMozuKolliEdit");
+      this.numericMozuAmEdit = Named(new NumericUpDown(), "numericMozuAmEdit");
+      this.numericMozuKhasEdit = Named(new NumericUpDown(), "numericMozuKhasEdit");
+      this.txtMozuPathEdit = Named(new TextBox(), "txtMozuPathEdit");
       this.txtMozuPathEdit.ReadOnly = true;
-      this.cmbMokhatabEdit = new ComboBox();
-      this.numericMokhatabEdit = new NumericUpDown();
-      this.cmbMonasebatEdit = new ComboBox();
-      this.numericMonasebatEdit = new NumericUpDown();
-      this.cmbGruopEdit = new ComboBox();
-      this.cmbGhalebEdit = new ComboBox();
-      this.button4 = new Button();
+      this.cmbMokhatabEdit = Named(new ComboBox(), "cmbMokhatabEdit");
+      this.numericMokhatabEdit = Named(new NumericUpDown(), "numericMokhatabEdit");
+      this.cmbMonasebatEdit = Named(new ComboBox(), "cmbMonasebatEdit");
+      this.numericMonasebatEdit = Named(new NumericUpDown(), "numericMonasebatEdit");
+      this.cmbGruopEdit = Named(new ComboBox(), "cmbGruopEdit");
+      this.cmbGhalebEdit = Named(new ComboBox(), "cmbGhalebEdit");
+      this.button4 = Named(new Button(), "button4");
       this.button4.Text = "ذخیره";
       this.button4.Click += new EventHandler(this.button4_Click_1);
-      this.tabControlManbaEdit = new TabControl();
+      this.tabControlManbaEdit = Named(new TabControl(), "tabControlManbaEdit");
       this.tabControlManbaEdit.Dock = DockStyle.Fill;
       this.tabControlManbaEdit.RightToLeftLayout = true;
       this.tabPage1 = SourcePage("tabPage1", " کتاب  ");
@@ -161,12 +161,12 @@ namespace WeldaBex {
       this.cmbGruopEdit.TextChanged += new EventHandler(this.CurentFishChangFun);
       this.cmbGhalebEdit.TextChanged += new EventHandler(this.CurentFishChangFun);
 
-      this.cmbketabOnvanEdit = new ComboBox();
-      this.cmbketabNevisandehEdit = new ComboBox();
-      this.cmbKetabNasherEdit = new ComboBox();
-      this.txtKetabChapEdit = new TextBox();
-      this.txtKetabJeldEdit = new TextBox();
-      this.txtKetabSafheEdit = new TextBox();
+      this.cmbketabOnvanEdit = Named(new ComboBox(), "cmbketabOnvanEdit");
+      this.cmbketabNevisandehEdit = Named(new ComboBox(), "cmbketabNevisandehEdit");
+      this.cmbKetabNasherEdit = Named(new ComboBox(), "cmbKetabNasherEdit");
+      this.txtKetabChapEdit = Named(new TextBox(), "txtKetabChapEdit");
+      this.txtKetabJeldEdit = Named(new TextBox(), "txtKetabJeldEdit");
+      this.txtKetabSafheEdit = Named(new TextBox(), "txtKetabSafheEdit");
       TableLayoutPanel book = Grid(this.tabPage1);
       AddRow(book, "عنوان کتاب", this.cmbketabOnvanEdit);
       AddRow(book, "نویسنده", this.cmbketabNevisandehEdit);
@@ -178,13 +178,13 @@ namespace WeldaBex {
       this.cmbketabNevisandehEdit.SelectedIndexChanged += new EventHandler(this.cmbketabNevisandehEdit_SelectedIndexChanged);
       this.cmbKetabNasherEdit.SelectedIndexChanged += new EventHandler(this.cmbKetabNasherEdit_SelectedIndexChanged);
 
-      this.comboBox6_qo_sure1 = new ComboBox();
-      this.comboBox7_qo_shoma2 = new ComboBox();
-      this.comboBox8_qo_saf3 = new ComboBox();
-      this.combobox2_qo_az4 = new ComboBox();
-      this.combobox3_qo_ta5 = new ComboBox();
-      this.textBox4__qo_toz6 = new TextBox();
-      this.checkBox1_Qoran = new CheckBox();
+      this.comboBox6_qo_sure1 = Named(new ComboBox(), "comboBox6_qo_sure1");
+      this.comboBox7_qo_shoma2 = Named(new ComboBox(), "comboBox7_qo_shoma2");
+      this.comboBox8_qo_saf3 = Named(new ComboBox(), "comboBox8_qo_saf3");
+      this.combobox2_qo_az4 = Named(new ComboBox(), "combobox2_qo_az4");
+      this.combobox3_qo_ta5 = Named(new ComboBox(), "combobox3_qo_ta5");
+      this.textBox4__qo_toz6 = Named(new TextBox(), "textBox4__qo_toz6");
+      this.checkBox1_Qoran = Named(new CheckBox(), "checkBox1_Qoran");
       this.checkBox1_Qoran.Text = "عثمان طه";
       TableLayoutPanel qoran = Grid(this.tabPage2);
       AddRow(qoran, "سوره", this.comboBox6_qo_sure1);
@@ -194,12 +194,12 @@ namespace WeldaBex {
       AddRow(qoran, "تا آیه", this.combobox3_qo_ta5);
       AddRow(qoran, "توضیحات", this.textBox4__qo_toz6);
 
-      this.cmbMatNoEdit = new ComboBox();
-      this.cmbMatDateEdit = new ComboBox();
-      this.cmbMatNameEdit = new ComboBox();
-      this.cmbMatNevisandeEdit = new ComboBox();
-      this.cmbMatShomarehEdit = new ComboBox();
-      this.cmbMatSafheEdit = new ComboBox();
+      this.cmbMatNoEdit = Named(new ComboBox(), "cmbMatNoEdit");
+      this.cmbMatDateEdit = Named(new ComboBox(), "cmbMatDateEdit");
+      this.cmbMatNameEdit = Named(new ComboBox(), "cmbMatNameEdit");
+      this.cmbMatNevisandeEdit = Named(new ComboBox(), "cmbMatNevisandeEdit");
+      this.cmbMatShomarehEdit = Named(new ComboBox(), "cmbMatShomarehEdit");
+      this.cmbMatSafheEdit = Named(new ComboBox(), "cmbMatSafheEdit");
       TableLayoutPanel press = Grid(this.tabPage3);
       AddRow(press, "نوع جریده", this.cmbMatNoEdit);
       AddRow(press, "تاریخ", this.cmbMatDateEdit);
@@ -210,10 +210,10 @@ namespace WeldaBex {
       this.cmbMatNoEdit.SelectedIndexChanged += new EventHandler(this.cmbMatNoEdit_SelectedIndexChanged);
       this.cmbMatNameEdit.SelectedIndexChanged += new EventHandler(this.cmbMatNameEdit_SelectedIndexChanged);
 
-      this.cmbInternetAddressEdit = new ComboBox();
-      this.cmbInternetNameEdit = new ComboBox();
-      this.cmbInternetNevisandeEdit = new ComboBox();
-      this.cmbInternetNaqleqolEdit = new ComboBox();
+      this.cmbInternetAddressEdit = Named(new ComboBox(), "cmbInternetAddressEdit");
+      this.cmbInternetNameEdit = Named(new ComboBox(), "cmbInternetNameEdit");
+      this.cmbInternetNevisandeEdit = Named(new ComboBox(), "cmbInternetNevisandeEdit");
+      this.cmbInternetNaqleqolEdit = Named(new ComboBox(), "cmbInternetNaqleqolEdit");
       TableLayoutPanel internet = Grid(this.tabPage4);
       AddRow(internet, "آدرس سایت", this.cmbInternetAddressEdit);
       AddRow(internet, "نام", this.cmbInternetNameEdit);
@@ -222,10 +222,10 @@ namespace WeldaBex {
       this.cmbInternetAddressEdit.SelectedIndexChanged += new EventHandler(this.cmbInternetAddressEdit_SelectedIndexChanged);
       this.cmbInternetNameEdit.SelectedIndexChanged += new EventHandler(this.cmbInternetNameEdit_SelectedIndexChanged);
 
-      this.cmbCDNameEdit = new ComboBox();
-      this.cmbCDTolidKonandeEdit = new ComboBox();
-      this.cmbCDNegareshEdit = new ComboBox();
-      this.cmbCDTozihEdit = new ComboBox();
+      this.cmbCDNameEdit = Named(new ComboBox(), "cmbCDNameEdit");
+      this.cmbCDTolidKonandeEdit = Named(new ComboBox(), "cmbCDTolidKonandeEdit");
+      this.cmbCDNegareshEdit = Named(new ComboBox(), "cmbCDNegareshEdit");
+      this.cmbCDTozihEdit = Named(new ComboBox(), "cmbCDTozihEdit");
       TableLayoutPanel cd = Grid(this.tabPage5);
       AddRow(cd, "نام CD", this.cmbCDNameEdit);
       AddRow(cd, " تولیدکننده", this.cmbCDTolidKonandeEdit);
@@ -235,12 +235,12 @@ namespace WeldaBex {
       this.cmbCDTolidKonandeEdit.SelectedIndexChanged += new EventHandler(this.cmbCDTolidKonandeEdit_SelectedIndexChanged);
       this.cmbCDNegareshEdit.SelectedIndexChanged += new EventHandler(this.cmbCDNegareshEdit_SelectedIndexChanged);
 
-      this.cmbNaqlQolGuyandeEdit = new ComboBox();
-      this.cmbNaqlQolMakanEdit = new ComboBox();
-      this.cmbNaqlQolMonasebatEdit = new ComboBox();
-      this.cmbNaqlQolTelEdit = new ComboBox();
-      this.cmbNaqlQolDateEdit = new ComboBox();
-      this.cmbNaqlQolEmailEdit = new ComboBox();
+      this.cmbNaqlQolGuyandeEdit = Named(new ComboBox(), "cmbNaqlQolGuyandeEdit");
+      this.cmbNaqlQolMakanEdit = Named(new ComboBox(), "cmbNaqlQolMakanEdit");
+      this.cmbNaqlQolMonasebatEdit = Named(new ComboBox(), "cmbNaqlQolMonasebatEdit");
+      this.cmbNaqlQolTelEdit = Named(new ComboBox(), "cmbNaqlQolTelEdit");
+      this.cmbNaqlQolDateEdit = Named(new ComboBox(), "cmbNaqlQolDateEdit");
+      this.cmbNaqlQolEmailEdit = Named(new ComboBox(), "cmbNaqlQolEmailEdit");
       TableLayoutPanel quote = Grid(this.tabPage7);
       AddRow(quote, "گوینده", this.cmbNaqlQolGuyandeEdit);
       AddRow(quote, "مکان", this.cmbNaqlQolMakanEdit);
@@ -265,7 +265,7 @@ namespace WeldaBex {
       this.cheboManbaSearch.CheckedChanged += new EventHandler(this.cheboManbaSearch_CheckedChanged);
 
       // Menu
-      this.menuStrip1 = new MenuStrip();
+      this.menuStrip1 = Named(new MenuStrip(), "menuStrip1");
       this.toolStripMenuItem_save = new ToolStripMenuItem("ذخیره");
       this.ToolStripMenuItem_file_4 = new ToolStripMenuItem("ذخیره ناقص", null, new EventHandler(this.ToolStripMenuItem_file_4_Click));
       this.toolStripMenuItem1_saveFull = new ToolStripMenuItem("ذخیره کامل", null, new EventHandler(this.toolStripMenuItem1_saveFull_Click));
@@ -286,6 +286,12 @@ namespace WeldaBex {
       this.Load += new EventHandler(this.FrmViewManba_Load);
       this.ResumeLayout(false);
       this.PerformLayout();
+    }
+
+    private static T Named<T>(T control, string name) where T : Control
+    {
+      control.Name = name;
+      return control;
     }
 
     private static TextBox ViewBox(string name)
