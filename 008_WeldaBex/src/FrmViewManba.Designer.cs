@@ -27,9 +27,9 @@ namespace WeldaBex {
       this.Edit.Text = "ویرایش";
       this.Search.Name = "Search";
       this.Search.Text = "جستجو";
-      // The handler selects tabs itself. On Windows the TabControl raises no event for a selection
-      // made while its handler runs; Mono raises it again, which would never end. Nested
-      // selections are therefore not passed on, as on Windows.
+      // The handler selects tabs itself. Mono raises SelectedIndexChanged again for each of those
+      // selections, so the handler would call itself without end (the framework on Windows stops
+      // such nesting). Selections made while it runs are therefore not passed on.
       this.tabControl1.SelectedIndexChanged += delegate(object sender, EventArgs e)
       {
         if (this.inTabChange) return;
