@@ -939,10 +939,13 @@ namespace WeldaBex
         private void TSMIHelp_Click(object sender, EventArgs e) { new help().ShowDialog(this); }
         private void TSMIExit_Click(object sender, EventArgs e) { Close(); }
 
-        /// <summary>The splash is the form that Application.Run holds: closing it ends the program.</summary>
+        /// <summary>
+        /// The main window that the splash built ends the program (the hidden splash holds
+        /// Application.Run); one made elsewhere (BaseClass.AddFishToManba) does not.
+        /// </summary>
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (splash != null && !splash.IsDisposed) splash.Close();
+            if (splash != null) Application.Exit();
         }
         #endregion
     }
