@@ -141,7 +141,7 @@ namespace System.Data.OleDb
                     if (depth == inValues) inValues = -1;
                     depth--;
                 }
-                if (s[0] == '"') { o.Append('\'').Append(s.Substring(1, s.Length - 2).Replace("\"\"", "\"").Replace("'", "''")).Append('\''); continue; }
+                if (s[0] == '"' && s.Length > 1) { o.Append('\'').Append(s.Substring(1, s.Length - 2).Replace("\"\"", "\"").Replace("'", "''")).Append('\''); continue; }
                 if (s == "+") { o.Append("||"); continue; }
                 if (s == "*" && prev == "DELETE") continue;
                 if (up == "TOP" && prev == "SELECT") { limits[depth] = next; k++; continue; }
