@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using WeldaBex;
+using WeldaBex.Classes;
 using WeldaBex.Classes.BaseClass;
 using Xunit;
 
@@ -25,20 +26,46 @@ namespace Fish.Tests
         public void AllLoadWorkOpensTheShippedBankIntoTheTrees()
         {
             string dir = UseShippedDatabases();
+            string bank = new cl_Master().GetList().Tables[0].Rows[0]["NameEnglish"].ToString();
+            BaseClass.Connection = BaseClass.HelPath.Replace("hel.mdb", bank);
+            var topic = new cl_TNemayeh { Title = "اخلاق", PID = 0, Sath = 1 };
+            topic.insert();
+            long[] cards = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var card = new cl_TFish { MaFish = "متن", KHolFish = "خلاصه " + i, SaveType = 2 };
+                card.Insert();
+                cards[i] = card.GetMaxID();
+            }
+            new cl_MidelMozu { FID = cards[0], Mozu = topic.GetMaxID(), MozuKolli = topic.GetMaxID(), Sath = 1 }.insert();
+            BaseClass.Connection = "";
+
             using (var main = new Form1(null))
             {
                 main.InLoad = true;
                 main.AllLoadWork();
 
-                string bank = main.cmbBanks.SelectedValue.ToString();
+                Assert.Equal(bank, main.cmbBanks.SelectedValue);
                 Assert.Equal(bank, BaseClass.DbNameEnglish);
                 Assert.Contains(dir + "\\DB\\" + bank, BaseClass.Connection);
                 Assert.Equal(BaseClass.Connection, Form1.FishPath);
-                Assert.Equal(main.CurentBank, main.treeView_mozu.Nodes[0].Text);
-                Assert.NotEqual(0, main.treeView_mozu.Nodes[0].Nodes.Count);
-                Assert.NotEqual(0, main.treeView_gruop.Nodes[0].Nodes.Count);
-                Assert.NotEqual(0, main.cmbFishID.Items.Count);
+                TreeNode root = main.treeView_mozu.Nodes[0];
+                Assert.Equal(main.CurentBank, root.Text);
+                Assert.Equal(" " + cards[0] + " خلاصه 0", root.Nodes[0].Nodes[0].Text);
+                // A card with no topic hangs beside the root.
+                Assert.Equal(cards[1], ((cl_NodeProperties)main.treeView_mozu.Nodes[1].Tag).FishID);
+                Assert.Same(root.Nodes[0], main.GetNode(1, root, topic.GetMaxID(), 0, 0));
             }
+        }
+
+        [Fact]
+        public void SpliteDateTakesPersianMonthLengths()
+        {
+            short y; byte m, d;
+            Assert.Equal(ActionState.Compelet, Form1.SpliteDate(out y, out m, out d, "1390/06/31"));
+            Assert.Equal(1390 * 10000 + 6 * 100 + 31, y * 10000 + m * 100 + d);
+            Assert.Equal(ActionState.NotCompelet, Form1.SpliteDate(out y, out m, out d, "1390/07/31"));
+            Assert.Equal(ActionState.NotCompelet, Form1.SpliteDate(out y, out m, out d, "1390/13/01"));
         }
     }
 }
