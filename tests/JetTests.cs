@@ -5,6 +5,9 @@ using WeldaBex.Classes;
 using WeldaBex.Classes.BaseClass;
 using Xunit;
 
+// BaseClass keeps the open bank and hel.mdb in static fields, so tests of different classes must not run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Fish.Tests
 {
     /// <summary>The program's data classes on a fresh copy of the shipped databases (Jet stand-in off Windows).</summary>
