@@ -59,6 +59,28 @@ namespace Fish.Tests
         }
 
         [Fact]
+        public void ChoosingAnotherBankInTheListSwitchesToIt()
+        {
+            string dir = UseShippedDatabases();
+            string bank = new cl_Master().GetList().Tables[0].Rows[0]["NameEnglish"].ToString();
+            File.Copy(Path.Combine(dir, "DB", bank), Path.Combine(dir, "DB", "bank2.mdb"));
+            Assert.Equal("", new cl_Master { NameFarsi = "بانک دوم", NameEnglish = "bank2.mdb" }.insert());
+            using (var main = new Form1(null))
+            {
+                main.InLoad = true;
+                main.AllLoadWork();
+                Assert.Equal(bank, BaseClass.DbNameEnglish);
+                main.InLoad = true;
+
+                main.cmbBanks.SelectedValue = "bank2.mdb";
+
+                Assert.Equal("bank2.mdb", BaseClass.DbNameEnglish);
+                Assert.Contains(dir + "\\DB\\bank2.mdb", Form1.FishPath);
+                Assert.Equal("بانک دوم", main.treeView_mozu.Nodes[0].Text);
+            }
+        }
+
+        [Fact]
         public void SpliteDateTakesPersianMonthLengths()
         {
             short y; byte m, d;
