@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -46,6 +49,39 @@ namespace Fish.Tests
             if (error != null) throw new Exception("step failed", error);
         }
 
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Any).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs Open, which shows a dialog of type T: Act is done on the dialog, which is then closed
+        /// (unless Act closed it); each message box is answered with Answer. Returns the number of boxes.
+        /// </summary>
+        private static int Driving<T>(Action Open, Action<T> Act, DialogResult Answer) where T : Form
+        {
+            bool done = false;
+            int boxes = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                {
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = Answer; }
+                    else if (f is T && f.Visible && !done)
+                    {
+                        done = true;
+                        // Run from the message loop, not inside Tick, so the timer goes on answering boxes.
+                        f.BeginInvoke((Action)delegate { Act((T)f); if (f.Visible) f.Close(); });
+                    }
+                }
+            };
+            timer.Start();
+            try { Open(); } finally { timer.Stop(); }
+            Assert.True(done, typeof(T).Name + " did not open");
+            return boxes;
+        }
+
         [Fact]
         public void SearchByGroupAndIncompleteListsThoseCardsInTheResultsTab()
         {
@@ -75,6 +111,139 @@ namespace Fish.Tests
                     Assert.Same(main.tabPageAdvance, main.tabControlTrees.SelectedTab);
                     typeof(Form1).GetMethod("dgv_SearchMatni_CellDoubleClick", Any).Invoke(main, new object[] { null, new DataGridViewCellEventArgs(1, 0) });
                     Assert.Equal(a, Convert.ToInt64(main.dataSet1.Tables[0].Rows[main.tabControlFishes.SelectedIndex]["MyFID"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void TextSearchFindsTheWordsInTheChosenFieldsOnly()
+        {
+            Bounded(() =>
+            {
+                using (Form1 main = OpenShippedBank())
+                {
+                    long a = SaveCard("گلستان", "باب اول", 2), b = SaveCard("بوستان", "گلستان سعدی", 1);
+                    SaveCard("دیوان", "غزل", 2);
+                    main.Show();
+                    main.D10Kholaseh = true;
+                    main.D4MatnFish = false;
+                    main.textBox1_SearchStatment.Text = "گلستان";
+                    main.TextSearch();
+                    Assert.Equal(1, main.dgv_SearchMatni.Rows.Count);
+                    Assert.Equal(a, Convert.ToInt64(main.dgv_SearchMatni.Rows[0].Cells[2].Value));
+
+                    main.D4MatnFish = true;
+                    main.TextSearch();
+                    Assert.Equal(2, main.dgv_SearchMatni.Rows.Count);
+                    Assert.Equal("1", main.label11_naqes.Text);
+                    Assert.Equal("1", main.label17_kamel.Text);
+                    Assert.Equal(2, main.tabControl2_Natayeg.TabCount);
+                    Assert.Equal("گلستان", BaseClass.GetConfig1(WeldaBex.Enums.Config.LastSearch));
+
+                    main.comboBox1_search_stayment.SelectedIndex = 1;
+                    main.textBox1_SearchStatment.Text = "گلستان سعدی";
+                    main.TextSearch();
+                    Assert.Equal(b, Convert.ToInt64(main.dgv_SearchMatni.Rows[0].Cells[2].Value));
+                    Assert.Equal("1", main.label17_totalNumber.Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void EditRenamesATopicAndDeletesAGroupWithItsCardLinks()
+        {
+            Bounded(() =>
+            {
+                using (Form1 main = OpenShippedBank())
+                {
+                    long fid = SaveCard("الف", "متن", 2);
+                    Assert.Equal("", new cl_TNemayeh { Title = "اخلاق", PID = 0, Sath = 1 }.insert());
+                    var group = new cl_TGrupe { NaGrupe = "گروه" };
+                    group.insert();
+                    Assert.Equal("", new cl_TMIdelGrupe { IDGrupe = group.GetMaxID(), FID = fid }.insert());
+                    main.AllLoadWork();
+                    main.Show();
+                    int boxes = Driving<Form19_Edit>(() => Click(main, "TSMIEdit_Click"), edit =>
+                    {
+                        Get<RadioButton>(edit, "radioButton1").Checked = true;
+                        Assert.Equal("اخلاق", Get<ComboBox>(edit, "comboBox1").Text);
+                        Get<TextBox>(edit, "textBox1").Text = "ادب";
+                        Click(edit, "button1_save_Click");
+                        Assert.Contains("ادب", Get<ComboBox>(edit, "comboBox1").Items.Cast<string>());
+                        Get<RadioButton>(edit, "radioButton4").Checked = true;
+                        Get<ComboBox>(edit, "comboBox4").SelectedItem = "گروه";
+                        Click(edit, "button1_delete_Click");
+                        Assert.Empty(Get<ComboBox>(edit, "comboBox4").Items);
+                    }, DialogResult.Yes);
+
+                    Assert.Equal(1, boxes);
+                    Assert.Equal("ادب", main.treeView_mozu.Nodes[0].Nodes[0].Text);
+                    Assert.Equal(0, main.treeView_gruop.Nodes[0].Nodes.Count);
+                    Assert.Equal(0, new cl_TMIdelGrupe().GetCount(" where FID = " + fid));
+                }
+            });
+        }
+
+        [Fact]
+        public void NewTopicGoesUnderTheChosenTreeTopicAndRefusesASiblingOfTheSameName()
+        {
+            Bounded(() =>
+            {
+                using (Form1 main = OpenShippedBank())
+                {
+                    main.Show();
+                    Driving<frm_New>(() => Click(main, "TSMINewMozu_Click"), f => { f.txtNew.Text = "فقه"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
+                    TreeNode kolli = main.treeView_mozu.Nodes[0].Nodes[0];
+                    Assert.Equal("فقه", kolli.Text);
+                    main.treeView_mozu.SelectedNode = kolli;
+                    Driving<frm_New>(() => Click(main, "TSMINewMozu_Click"), f => { f.txtNew.Text = "نماز"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
+                    TreeNode am = main.treeView_mozu.Nodes[0].Nodes[0].Nodes[0];
+                    Assert.Equal("نماز", am.Text);
+                    DataRow row = new cl_TNemayeh().GetList(" where Title = 'نماز'").Tables[0].Rows[0];
+                    Assert.Equal(2L, Convert.ToInt64(row["Sath"]));
+                    Assert.Equal(((cl_NodeProperties)kolli.Tag).NodeID.ToString(), row["ParentPath"]);
+
+                    main.treeView_mozu.SelectedNode = main.treeView_mozu.Nodes[0].Nodes[0];
+                    Assert.Equal(1, Driving<frm_New>(() => Click(main, "TSMINewMozu_Click"), f => { f.txtNew.Text = "نماز"; Click(f, "btn_OK_Click"); }, DialogResult.OK));
+                    Assert.Equal(1, new cl_TNemayeh().GetList(" where Title = 'نماز'").Tables[0].Rows.Count);
+                }
+            });
+        }
+
+        [Fact]
+        public void NewAudienceFromTheMenuIsListedInItsTreeOnce()
+        {
+            Bounded(() =>
+            {
+                using (Form1 main = OpenShippedBank())
+                {
+                    main.Show();
+                    var item = Get<ToolStripMenuItem>(main, "TSMINewMokhatab");
+                    Driving<frm_New>(item.PerformClick, f => { f.txtNew.Text = "جوانان"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
+                    Assert.Equal("جوانان", main.treeView_mokhatab.Nodes[0].Nodes[0].Text);
+                    Assert.Equal(1, Driving<frm_New>(item.PerformClick, f => { f.txtNew.Text = "جوانان "; Click(f, "btn_OK_Click"); }, DialogResult.OK));
+                    Assert.Single(main.treeView_mokhatab.Nodes[0].Nodes);
+                }
+            });
+        }
+
+        [Fact]
+        public void PlacesAreAddedAndRenamedButNotToATakenName()
+        {
+            Bounded(() =>
+            {
+                using (Form1 main = OpenShippedBank())
+                {
+                    main.Show();
+                    foreach (string name in new[] { "قم", "مشهد" })
+                        Driving<frm_Makan>(() => Click(main, "TSMIMakan_Click"), f => { f.txtNameMakan.Text = name; Click(f, "btn_OK_Click"); }, DialogResult.OK);
+                    var edit = Get<ToolStripMenuItem>(main, "TSMIEditMakan");
+                    Click(main, "TSMIEditMakan_DropDownOpening");
+                    Assert.Equal("قم", edit.DropDownItems[0].Text);
+                    Assert.Equal(1, Driving<frm_Makan>(edit.DropDownItems[0].PerformClick, f => { f.txtNameMakan.Text = "مشهد"; Click(f, "btn_OK_Click"); }, DialogResult.OK));
+                    Driving<frm_Makan>(edit.DropDownItems[0].PerformClick, f => { f.txtNameMakan.Text = "تهران"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
+                    Click(main, "TSMIEditMakan_DropDownOpening");
+                    Assert.Equal(new[] { "تهران", "مشهد" }, edit.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
                 }
             });
         }

@@ -33,6 +33,8 @@ namespace WeldaBex
             this.TSMINewMokhatab = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMINewMonasebat = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIMakan = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMINewMozu = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIEditMakan = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMITools = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem_clipbord = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_ClipToNew = new System.Windows.Forms.ToolStripMenuItem();
@@ -114,7 +116,7 @@ namespace WeldaBex
             this.TSMIEdit.Click += new System.EventHandler(this.TSMIEdit_Click);
             this.TSMINew.Text = "جدید";
             this.TSMINew.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSMINewGroup, this.TSMINewGhaleb, this.TSMINewMokhatab, this.TSMINewMonasebat, this.TSMIMakan});
+            this.TSMINewMozu, this.TSMINewGroup, this.TSMINewGhaleb, this.TSMINewMokhatab, this.TSMINewMonasebat, this.TSMIMakan, this.TSMIEditMakan});
             this.TSMINewGroup.Text = "گروه جدید";
             this.TSMINewGroup.Tag = -6;
             this.TSMINewGroup.Click += new System.EventHandler(this.TSMINewItem_Click);
@@ -129,6 +131,11 @@ namespace WeldaBex
             this.TSMINewMonasebat.Click += new System.EventHandler(this.TSMINewItem_Click);
             this.TSMIMakan.Text = "مکان جدید";
             this.TSMIMakan.Click += new System.EventHandler(this.TSMIMakan_Click);
+            this.TSMINewMozu.Text = "موضوع جدید";
+            this.TSMINewMozu.Click += new System.EventHandler(this.TSMINewMozu_Click);
+            this.TSMIEditMakan.Text = "ویرایش مکان";
+            this.TSMIEditMakan.DropDownItems.Add("");
+            this.TSMIEditMakan.DropDownOpening += new System.EventHandler(this.TSMIEditMakan_DropDownOpening);
             this.TSMITools.Text = "ابزار";
             this.TSMITools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItem_clipbord, this.TSMI_ClipToNew, this.TSMIClipPicture, this.TSMIPictureEditor,
@@ -193,6 +200,7 @@ namespace WeldaBex
             this.comboBox1_search_stayment.Width = 50;
             this.textBox1_SearchStatment.Dock = System.Windows.Forms.DockStyle.Right;
             this.textBox1_SearchStatment.Width = 220;
+            this.textBox1_SearchStatment.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_SearchStatment_KeyDown);
             this.lblDate.Dock = System.Windows.Forms.DockStyle.Left;
             this.lblDate.AutoSize = true;
             this.lblDate.Padding = new System.Windows.Forms.Padding(4, 6, 4, 0);
@@ -327,7 +335,7 @@ namespace WeldaBex
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem TSMIFile, TSMINewFish, TSMICloseFish, TSMIExit;
         private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMIDomain, TSMIEdit;
-        private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan;
+        private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan, TSMINewMozu, TSMIEditMakan;
         private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword;
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;
         internal System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_clipbord;

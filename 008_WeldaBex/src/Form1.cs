@@ -711,6 +711,71 @@ namespace WeldaBex
             label17_kamel.Text = s["NumOfKamel"].ToString();
         }
 
+        private void textBox1_SearchStatment_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) TextSearch();
+        }
+
+        /// <summary>
+        /// Lists in a new result tab the cards that hold the search box's words in the fields
+        /// chosen in frm_Domain (D1..D15), the words joined by "یا" (or) or "و" (and).
+        /// </summary>
+        internal void TextSearch()
+        {
+            string Text = textBox1_SearchStatment.Text.Trim();
+            if (Text == "" && MessageBox.Show(" متن جستجو تهی می باشد آیا می خواهید به جستجو ادامه دهید ؟ ", "توجه", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            string In = "FID in (select FID from ";
+            ArrayList Fields = new ArrayList();
+            if (D1OnvanKolli) Fields.Add(In + "tbl_MidelMozu where MozuKolli in (select NID from TNemayeh where Title like ?))");
+            if (D2OnvanAm) Fields.Add(In + "tbl_MidelMozu where MozuAm in (select NID from TNemayeh where Title like ?))");
+            if (D3OnvanKhas) Fields.Add(In + "tbl_MidelMozu where MozuKhas in (select NID from TNemayeh where Title like ?))");
+            if (D4MatnFish) Fields.Add("MaFishText like ?");
+            if (D5BarFish) Fields.Add("BarFishText like ?");
+            if (D6TarFish) Fields.Add("TarFishText like ?");
+            if (D7Mokhatab) Fields.Add(In + "tbl_MidelMo where CodeID = 1 and CID in (select CID from TCode where Title like ?))");
+            if (D8Monasebat) Fields.Add(In + "tbl_MidelMo where CodeID = 2 and CID in (select CID from TCode where Title like ?))");
+            if (D9Group) Fields.Add(In + "TMIdelGrupe where IDGrupe in (select IDGrupe from TGrupe where NaGrupe like ?))");
+            if (D10Kholaseh) Fields.Add("KHolFish like ?");
+            if (D15Ghaleb) Fields.Add(In + "tbl_MidelGhaleb where idGhaleb in (select id from tbl_Ghaleb where nameGhaleb like ?))");
+            if (Fields.Count == 0) return;
+            string Where = "";
+            ArrayList Values = new ArrayList();
+            foreach (string Word in Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                Where += (Where == "" ? " where " : comboBox1_search_stayment.SelectedIndex == 1 ? " and " : " or ")
+                    + "(" + string.Join(" or ", (string[])Fields.ToArray(typeof(string))) + ")";
+                for (int i = 0; i < Fields.Count; i++)
+                    Values.Add("%" + BaseClass.ConvertFarsi(BaseClass.DeleteErab(Word)) + "%");
+            }
+            DataSet ds = BaseClass.ExecuteDataset("select FID, KHolFish, SaveType, (select count(ID) from TAudio where TAudio.FID = TFish.FID) as SoundCount from TFish"
+                + Where + " order by FID", BaseClass.Connection, Values.ToArray());
+            if (ds == null || ds.Tables.Count == 0) return;
+            ShomarehTabSearch++;
+            SaveInDataSet(Text, 2);
+            long Naqes = 0;
+            foreach (DataRow r in ds.Tables[0].Rows)
+            {
+                DataRow p = dataSet1_search_page1_my.Tables[1].NewRow();
+                p["ShomarehTabFish"] = ShomarehTabSearch;
+                p["FID"] = r["FID"];
+                p["kholaseh"] = r["KHolFish"];
+                p["Savetype"] = r["SaveType"];
+                p["IsSuondy"] = r["SoundCount"].ToString() != "0";
+                dataSet1_search_page1_my.Tables[1].Rows.Add(p);
+                if (r["SaveType"].ToString() == "1") Naqes++;
+            }
+            DataRow s = dataSet1_search_page1_my.Tables[0].Rows[dataSet1_search_page1_my.Tables[0].Rows.Count - 1];
+            s["TotalSearchNumber"] = ds.Tables[0].Rows.Count;
+            s["NumOfNaqes"] = Naqes;
+            s["NumOfKamel"] = ds.Tables[0].Rows.Count - Naqes;
+            tabControl2_Natayeg.TabPages.Add("Tab" + tabControl2_Natayeg.TabCount, "جستجوی " + ShomarehTabSearch);
+            tabControl2_Natayeg.SelectTab(tabControl2_Natayeg.TabCount - 1);
+            tabControl2_Natayeg_SelectedIndexChanged(null, null);
+            tabControlTrees.SelectedTab = tabPageAdvance;
+            BaseClass.SetConfig(Enums.Config.LastSearch, Text);
+        }
+
         private void dgv_SearchMatni_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0)
@@ -856,7 +921,15 @@ namespace WeldaBex
         private void TSMIView_Click(object sender, EventArgs e) { ShowView(1); }
         private void TSMISearch_Click(object sender, EventArgs e) { ShowView(2); }
 
-        private void TSMIEdit_Click(object sender, EventArgs e) { new Form19_Edit(this).ShowDialog(this); }
+        /// <summary>Form19_Edit renames and deletes entries: the trees are read again after it.</summary>
+        private void TSMIEdit_Click(object sender, EventArgs e)
+        {
+            new Form19_Edit(this).ShowDialog(this);
+            FillTreeMozu();
+            FillTreeGroup();
+            FillTreeMokhatab();
+            FillTreeMonasebat();
+        }
         private void TSMIReadOnly_Click(object sender, EventArgs e) { new FormMakeReadOnly(this).ShowDialog(this); }
 
         private void TSMIDomain_Click(object sender, EventArgs e)
@@ -897,7 +970,41 @@ namespace WeldaBex
             }
         }
 
+        /// <summary>
+        /// Adds a topic under the topic chosen in the topic tree (a first-level topic when the
+        /// bank's root or nothing is chosen); its ParentPath is the ids above it joined by ';'.
+        /// </summary>
+        private void TSMINewMozu_Click(object sender, EventArgs e)
+        {
+            int Level = 1;
+            long Parent = -1;
+            string Path = "";
+            for (TreeNode n = treeView_mozu.SelectedNode; n != null; n = n.Parent)
+            {
+                cl_NodeProperties p = n.Tag as cl_NodeProperties;
+                if (p == null || p.NodeType < 1) continue;
+                if (Parent == -1) { Parent = p.NodeID; Level = p.NodeType + 1; }
+                else Path = ";" + Path;
+                Path = p.NodeID + Path;
+            }
+            if (new frm_New(Level, Parent, "موضوع جدید", Path, -1, 0).ShowDialog(this) != DialogResult.OK) return;
+            FillTreeMozu();
+            FillcmbMozuKolliEdit();
+        }
+
         private void TSMIMakan_Click(object sender, EventArgs e) { new frm_Makan(1, -1, "").ShowDialog(this); }
+
+        /// <summary>Lists the places; choosing one opens frm_Makan to rename it.</summary>
+        private void TSMIEditMakan_DropDownOpening(object sender, EventArgs e)
+        {
+            TSMIEditMakan.DropDownItems.Clear();
+            foreach (DataRow r in new cl_Makan().GetList("", " order by NameMakan").Tables[0].Rows)
+            {
+                long id = Convert.ToInt64(r["id"]);
+                string Name = r["NameMakan"].ToString();
+                TSMIEditMakan.DropDownItems.Add(Name, null, delegate { new frm_Makan(2, id, Name).ShowDialog(this); });
+            }
+        }
         private void TSMIPrint_Click(object sender, EventArgs e) { new frm_NodeProperties(CurentBank).ShowDialog(this); }
 
         /// <summary>Opens the password form with the stored "open without password" choice.</summary>
