@@ -948,6 +948,7 @@ namespace WeldaBex
             SaveDomain(Enums.Config.Monasebat, f.cheBoMonasebat); SaveDomain(Enums.Config.Group, f.cheBoGroup);
             SaveDomain(Enums.Config.Kholaseh, f.cheBoKholaseh); SaveDomain(Enums.Config.Ghaleb, f.cheBoGhaleb);
             LoadRegistryWorkSe();
+            comboBox1_search_stayment.SelectedItem = f.comTypeSearch.Text;
         }
 
         private static void SaveDomain(Enums.Config Key, CheckBox Box)
