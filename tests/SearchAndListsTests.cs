@@ -62,6 +62,7 @@ namespace Fish.Tests
         {
             bool done = false;
             int boxes = 0;
+            Exception error = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -72,13 +73,18 @@ namespace Fish.Tests
                     {
                         done = true;
                         // Run from the message loop, not inside Tick, so the timer goes on answering boxes.
-                        f.BeginInvoke((Action)delegate { Act((T)f); if (f.Visible) f.Close(); });
+                        f.BeginInvoke((Action)delegate
+                        {
+                            try { Act((T)f); } catch (Exception e) { error = e; }
+                            if (f.Visible) f.Close();
+                        });
                     }
                 }
             };
             timer.Start();
             try { Open(); } finally { timer.Stop(); }
             Assert.True(done, typeof(T).Name + " did not open");
+            if (error != null) throw new Exception("in " + typeof(T).Name, error);
             return boxes;
         }
 
@@ -150,7 +156,7 @@ namespace Fish.Tests
         }
 
         [Fact]
-        public void EditRenamesATopicAndDeletesAGroupWithItsCardLinks()
+        public void EditRenamesAndDeletesATopicAndAGroupAndTheTreesFollow()
         {
             Bounded(() =>
             {
@@ -175,10 +181,18 @@ namespace Fish.Tests
                         Click(edit, "button1_delete_Click");
                         Assert.Empty(Get<ComboBox>(edit, "comboBox4").Items);
                     }, DialogResult.Yes);
-
-                    Assert.Equal(1, boxes);
                     Assert.Equal("ادب", main.treeView_mozu.Nodes[0].Nodes[0].Text);
-                    Assert.Equal(0, main.treeView_gruop.Nodes[0].Nodes.Count);
+                    boxes += Driving<Form19_Edit>(() => Click(main, "TSMIEdit_Click"), edit =>
+                    {
+                        Get<RadioButton>(edit, "radioButton1").Checked = true;
+                        Click(edit, "button1_delete_Click");
+                        Assert.DoesNotContain("ادب", Get<ComboBox>(edit, "comboBox1").Items.Cast<string>());
+                    }, DialogResult.Yes);
+
+                    Assert.Equal(3, boxes);
+                    Assert.Empty(main.treeView_mozu.Nodes[0].Nodes);
+                    Assert.Equal(fid, ((cl_NodeProperties)main.treeView_mozu.Nodes[1].Tag).FishID);
+                    Assert.Empty(main.treeView_gruop.Nodes[0].Nodes);
                     Assert.Equal(0, new cl_TMIdelGrupe().GetCount(" where FID = " + fid));
                 }
             });

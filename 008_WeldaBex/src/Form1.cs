@@ -334,7 +334,8 @@ namespace WeldaBex
             DataTable Mozu = Table("select NID, PID, Title, Sath from TNemayeh order by Olaviat, Title");
             DataTable Links = Table("select tbl_MidelMozu.id, tbl_MidelMozu.Mozu, TFish.FID, TFish.KHolFish, TFish.SaveType from tbl_MidelMozu inner join TFish on tbl_MidelMozu.FID = TFish.FID order by tbl_MidelMozu.Olaviat, TFish.FID");
             foreach (DataRow r in Mozu.Select("Sath = 1", "")) AddMozuNode(Root, r, Mozu, Links);
-            foreach (DataRow r in Table("select FID, KHolFish, SaveType from TFish where FID not in (select FID from tbl_MidelMozu) order by FID").Rows)
+            // A card whose topics were all deleted (Form19_Edit leaves its links) hangs beside the root too.
+            foreach (DataRow r in Table("select FID, KHolFish, SaveType from TFish where FID not in (select FID from tbl_MidelMozu where Mozu in (select NID from TNemayeh)) order by FID").Rows)
                 treeView_mozu.Nodes.Add(NewNode(FishText(r), "fish" + r["FID"], 3, 0, -9, Convert.ToInt64(r["FID"])));
             Root.Expand();
             treeView_mozu.EndUpdate();
