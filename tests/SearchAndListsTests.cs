@@ -56,7 +56,8 @@ namespace Fish.Tests
 
         /// <summary>
         /// Runs Open, which shows a dialog of type T: Act is done on the dialog, which is then closed
-        /// (unless Act closed it); each message box is answered with Answer. Returns the number of boxes.
+        /// (unless Act closed it); each message box is answered with Answer. With no Act only boxes
+        /// are answered. Returns the number of boxes.
         /// </summary>
         private static int Driving<T>(Action Open, Action<T> Act, DialogResult Answer) where T : Form
         {
@@ -69,7 +70,7 @@ namespace Fish.Tests
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = Answer; }
-                    else if (f is T && f.Visible && !done)
+                    else if (Act != null && f is T && f.Visible && !done)
                     {
                         done = true;
                         // Run from the message loop, not inside Tick, so the timer goes on answering boxes.
@@ -83,7 +84,7 @@ namespace Fish.Tests
             };
             timer.Start();
             try { Open(); } finally { timer.Stop(); }
-            Assert.True(done, typeof(T).Name + " did not open");
+            Assert.True(done || Act == null, typeof(T).Name + " did not open");
             if (error != null) throw new Exception("in " + typeof(T).Name, error);
             return boxes;
         }
@@ -151,6 +152,12 @@ namespace Fish.Tests
                     main.TextSearch();
                     Assert.Equal(b, Convert.ToInt64(main.dgv_SearchMatni.Rows[0].Cells[2].Value));
                     Assert.Equal("1", main.label17_totalNumber.Text);
+
+                    main.textBox1_SearchStatment.Text = " ";
+                    Assert.Equal(1, Driving<Form>(main.TextSearch, null, DialogResult.No));
+                    Assert.Equal(3, main.tabControl2_Natayeg.TabCount);
+                    Driving<Form>(main.TextSearch, null, DialogResult.Yes);
+                    Assert.Equal("3", main.label17_totalNumber.Text);
                 }
             });
         }
