@@ -96,7 +96,8 @@ namespace Fish.Tests
             {
                 using (Form1 main = OpenShippedBank())
                 {
-                    long a = SaveCard("الف", "متن", 1), b = SaveCard("ب", "متن", 2), c = SaveCard("ج", "متن", 1);
+                    long a = SaveCard("الف", "متن", 1), b = SaveCard("ب", "متن", 2);
+                    SaveCard("ج", "متن", 1);
                     var group = new cl_TGrupe { NaGrupe = "گروه" };
                     Assert.Equal("", group.insert());
                     long gid = group.GetMaxID();
