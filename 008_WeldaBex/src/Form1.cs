@@ -37,7 +37,7 @@ namespace WeldaBex
         /// <summary>The card boxes of the selected tab.</summary>
         internal RichTextBox rtxtMatn, rtxtBar, rtxtTar, rtxtKhol;
         /// <summary>The card view/search screen last opened; its edit panel is the one the edit combos name.</summary>
-        private FrmViewManba frmView;
+        internal FrmViewManba frmView;
         private ComboBox cmbNone = new ComboBox();
         #endregion
 
@@ -830,17 +830,17 @@ namespace WeldaBex
         private void TSMINewFish_Click(object sender, EventArgs e) { CreateNewFish(); }
 
         /// <summary>
-        /// Opens FrmViewManba on the selected card (Show 1: its view, which reads the saved card
-        /// FishID) or on the search tab.
+        /// Opens FrmViewManba on the selected card (Show 1: its view and edit tabs; FishID -1 for a
+        /// card not saved yet) or on the search tab.
         /// </summary>
-        private void ShowView(int Show)
+        internal void ShowView(int Show)
         {
             long FID = -1;
             if (tabControlFishes.SelectedIndex != -1)
                 FID = Convert.ToInt64(dataSet1.Tables[0].Rows[tabControlFishes.SelectedIndex]["MyFID"]);
-            if (Show == 1 && FID == -1)
+            if (Show == 1 && tabControlFishes.SelectedIndex == -1)
             {
-                WorkTypeFUN(" ابتدا یک فیش ذخیره شده را باز کنید ", MessageBoxButtons.OK);
+                WorkTypeFUN(" ابتدا یک فیش را باز کنید ", MessageBoxButtons.OK);
                 return;
             }
             if (ViewOpen) frmView.Close();

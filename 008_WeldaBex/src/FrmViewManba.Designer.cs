@@ -106,6 +106,8 @@ namespace WeldaBex {
       this.cmbNevisandehEdit = Named(new ComboBox(), "cmbNevisandehEdit");
       this.maskDateEdit = Named(new MaskedTextBox(), "maskDateEdit");
       this.maskDateEdit.Mask = "0000/00/00";
+      // The save cuts the date at fixed places (year 0-3, month 4-5, day 6-7): its text has no slashes.
+      this.maskDateEdit.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
       this.maskDateEdit.RightToLeft = RightToLeft.No;
       this.cmbMozuKolliEdit = Named(new ComboBox(), "cmbMozuKolliEdit");
       this.cmbMozuAmEdit = Named(new ComboBox(), "cmbMozuAmEdit");

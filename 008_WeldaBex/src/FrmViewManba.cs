@@ -50,10 +50,14 @@ namespace WeldaBex {
      WeldaBex.Classes.cl_TFish TFish = new WeldaBex.Classes.cl_TFish();
      DataSet tempDataSet = TFish.GetList(" where FID=" + FishID, "");
      //set نویسنده text
+     // A card not saved yet (FishID -1) has no row: it keeps the default writer.
+     if (tempDataSet.Tables[0].Rows.Count != 0)
+     {
      cmbNevisandehEdit.Text = tempDataSet.Tables[0].Rows[0]["WrFish"].ToString();
+     MaskDateView.Text = tempDataSet.Tables[0].Rows[0]["DateSave"].ToString();
+     }
      string RetErrMsg="";
      txtNevisandehView.Text = cmbNevisandehEdit.Text;
-     MaskDateView.Text = tempDataSet.Tables[0].Rows[0]["DateSave"].ToString();
      // Detach the view handlers before clearing DataSource. Otherwise clearing raises them while
      // SelectedItem no longer belongs to this card. They are reattached below, before the combos
      // are refilled.
