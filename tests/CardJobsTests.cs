@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using WeldaBex;
 using WeldaBex.Classes;
@@ -19,6 +20,49 @@ namespace Fish.Tests
         {
             DataRowCollection rows = BaseClass.ExecuteDataset(Sql).Tables[0].Rows;
             return rows.Count == 0 ? null : rows[0];
+        }
+
+        /// <summary>A new card given a new topic on three levels, group, type, audience, occasion, writer and book, saved complete.</summary>
+        private static FrmViewManba SaveClassifiedCard(Form1 main)
+        {
+            main.CreateNewFish();
+            main.rtxtMatn.Text = "متن";
+            main.rtxtKhol.Text = "خلاصه";
+            main.ShowView(1);
+            FrmViewManba view = main.frmView;
+            view.tabControl1.SelectTab("Edit");
+            view.cmbMozuKolliEdit.Text = "اخلاق";
+            view.cmbMozuAmEdit.Text = "صبر";
+            view.cmbMozuKhasEdit.Text = "شکیبایی";
+            view.cmbGruopEdit.Text = "گروه یک";
+            view.cmbGhalebEdit.Text = "حدیث";
+            view.cmbMokhatabEdit.Text = "جوانان";
+            view.cmbMonasebatEdit.Text = "نوروز";
+            view.cmbNevisandehEdit.Text = "سعدی";
+            view.tabControlManbaEdit.SelectedIndex = 0;
+            view.cmbketabOnvanEdit.Text = "گلستان";
+            view.cmbketabNevisandehEdit.Text = "سعدی";
+            view.toolStripMenuItem1_saveFull.PerformClick();
+            return view;
+        }
+
+        /// <summary>Runs a step that asks a yes/no question and answers yes.</summary>
+        private static void AnswerYes(Action step)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        timer.Stop();
+                        f.GetType().GetMethod("YesClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                        return;
+                    }
+            };
+            timer.Start();
+            step();
+            timer.Stop();
         }
 
         [Fact]
@@ -56,25 +100,7 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                main.CreateNewFish();
-                main.rtxtMatn.Text = "متن";
-                main.rtxtKhol.Text = "خلاصه";
-                main.ShowView(1);
-                FrmViewManba view = main.frmView;
-                view.tabControl1.SelectTab("Edit");
-                view.cmbMozuKolliEdit.Text = "اخلاق";
-                view.cmbMozuAmEdit.Text = "صبر";
-                view.cmbMozuKhasEdit.Text = "شکیبایی";
-                view.cmbGruopEdit.Text = "گروه یک";
-                view.cmbGhalebEdit.Text = "حدیث";
-                view.cmbMokhatabEdit.Text = "جوانان";
-                view.cmbMonasebatEdit.Text = "نوروز";
-                view.cmbNevisandehEdit.Text = "سعدی";
-                view.tabControlManbaEdit.SelectedIndex = 0;
-                view.cmbketabOnvanEdit.Text = "گلستان";
-                view.cmbketabNevisandehEdit.Text = "سعدی";
-                view.toolStripMenuItem1_saveFull.PerformClick();
-
+                FrmViewManba view = SaveClassifiedCard(main);
                 long fid = Convert.ToInt64(main.dataSet1.Tables[0].Rows[0]["MyFID"]);
                 Assert.Equal("سعدی", Row("select WrFish from TFish where FID = " + fid)[0]);
                 DataRow m = Row("select * from tbl_MidelMozu where FID = " + fid);
@@ -87,6 +113,58 @@ namespace Fish.Tests
                 Assert.Equal("نوروز", Row("select Title from TCode c inner join tbl_MidelMo l on c.CID = l.CID where l.CodeID = 2 and l.FID = " + fid)[0]);
                 Assert.Equal("گلستان", Row("select Pro1 from tbl_FishManaba where SoTitel = 0 and FID = " + fid)[0]);
                 Assert.NotNull(Row("select * from tbl_Book where Name = 'گلستان' and Aouther = 'سعدی'"));
+                view.Close();
+            }
+        }
+
+        [Fact]
+        public void TheViewShowsEachKindOfSourceOnItsPage()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                main.CreateNewFish();
+                main.ShowView(1);
+                FrmViewManba view = main.frmView;
+                Control[] edit = { view.comboBox6_qo_sure1, view.cmbMatNoEdit, view.cmbInternetAddressEdit, view.cmbCDNameEdit, view.cmbNaqlQolGuyandeEdit };
+                Control[] shown = { view.txtSurehNameView, view.txtMatNoView, view.txtInternetAddressView, view.txtCDNameView, view.txtNaqlQolGuyandeView };
+                for (int kind = 1; kind <= 5; kind++)
+                {
+                    main.CreateNewFish();
+                    main.rtxtKhol.Text = "منبع " + kind;
+                    view.tabControl1.SelectTab("Edit");
+                    view.tabControlManbaEdit.SelectedIndex = kind;
+                    edit[kind - 1].Text = "مقدار " + kind;
+                    view.toolStripMenuItem1_saveFull.PerformClick();
+
+                    Assert.Equal("View", view.tabControl1.SelectedTab.Name);
+                    Assert.Equal(kind, view.tabControlManbaView.SelectedIndex);
+                    Assert.Equal("مقدار " + kind, shown[kind - 1].Text);
+                }
+                Assert.Equal("False", Row("select Pro7 from tbl_FishManaba where SoTitel = 1")[0]);
+                Assert.NotNull(Row("select * from tbl_CD where NameCD = 'مقدار 4'"));
+                Assert.NotNull(Row("select * from tbl_NagleGol where Talker = 'مقدار 5'"));
+                view.Close();
+            }
+        }
+
+        [Fact]
+        public void TheViewsDeleteButtonsUnlinkTheCard()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                FrmViewManba view = SaveClassifiedCard(main);
+                long fid = Convert.ToInt64(main.dataSet1.Tables[0].Rows[0]["MyFID"]);
+                Assert.Equal("View", view.tabControl1.SelectedTab.Name);
+                Assert.Null(main.GetNodeByFishID(main.treeView_mozu.Nodes, fid));
+                foreach (Button b in new[] { view.btnMozuViewDel, view.btnManbaViewDel, view.btnGroupViewDel,
+                    view.btnMonasebatViewDel, view.btnMokhatabViewDel, view.btnGhalebViewDel })
+                    AnswerYes(b.PerformClick);
+
+                foreach (string t in new[] { "tbl_MidelMozu", "tbl_FishManaba", "TMIdelGrupe", "tbl_MidelMo", "tbl_MidelGhaleb" })
+                    Assert.Null(Row("select * from " + t + " where FID = " + fid));
+                Assert.Empty(main.GetNode(-6, Convert.ToInt64(Row("select IDGrupe from TGrupe where NaGrupe = 'گروه یک'")[0])).Nodes);
+                Assert.Empty(view.cmbGhalebView.Items);
+                Assert.NotNull(main.GetNodeByFishID(main.treeView_mozu.Nodes, fid));
                 view.Close();
             }
         }
