@@ -168,5 +168,35 @@ namespace Fish.Tests
                 view.Close();
             }
         }
+
+        [Fact]
+        public void ASavedCardHangsInEachTreeAndOpensFromIt()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                SaveClassifiedCard(main).Close();
+                long fid = Convert.ToInt64(main.dataSet1.Tables[0].Rows[0]["MyFID"]);
+                TreeNode topic = main.treeView_mozu.Nodes[0].Nodes[0].Nodes[0].Nodes[0];
+                Assert.Equal("شکیبایی", topic.Text);
+                Assert.Equal(" " + fid + " خلاصه", topic.Nodes[0].Text);
+                using (var again = new Form1(null))
+                {
+                    again.InLoad = true;
+                    again.AllLoadWork();
+                    foreach (TreeView tree in new[] { again.treeView_mozu, again.treeView_gruop, again.treeView_ghaleb, again.treeView_monasebat, again.treeView_mokhatab })
+                    {
+                        TreeNode n = tree.Nodes[0].Nodes[0];
+                        while (n.Nodes.Count != 0) n = n.Nodes[0];
+                        Assert.Equal(fid, ((cl_NodeProperties)n.Tag).FishID);
+                    }
+                    TreeNode card = again.treeView_gruop.Nodes[0].Nodes[0].Nodes[0];
+                    typeof(Form1).GetMethod("tree_NodeMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(again, new object[] { again.treeView_gruop, new TreeNodeMouseClickEventArgs(card, MouseButtons.Left, 2, 0, 0) });
+                    Assert.Equal(fid, Convert.ToInt64(again.dataSet1.Tables[0].Rows[0]["MyFID"]));
+                    Assert.Equal("متن", again.rtxtMatn.Text);
+                    Assert.Equal("خلاصه", again.rtxtKhol.Text);
+                }
+            }
+        }
     }
 }

@@ -35,7 +35,7 @@ namespace WeldaBex
         internal int ShomarehTabSearch = 0;
         internal bool D1OnvanKolli, D2OnvanAm, D3OnvanKhas, D4MatnFish, D5BarFish, D6TarFish, D7Mokhatab, D8Monasebat, D9Group, D10Kholaseh, D15Ghaleb;
         /// <summary>The card boxes of the selected tab.</summary>
-        internal RichTextBox rtxtMatn, rtxtBar, rtxtTar, rtxtKhol;
+        internal FishBox rtxtMatn, rtxtBar, rtxtTar, rtxtKhol;
         /// <summary>The card view/search screen last opened; its edit panel is the one the edit combos name.</summary>
         internal FrmViewManba frmView;
         private ComboBox cmbNone = new ComboBox();
@@ -198,7 +198,7 @@ namespace WeldaBex
             g.Text = Title;
             g.Dock = Dock;
             if (Height != 0) g.Height = Height;
-            RichTextBox r = new RichTextBox();
+            RichTextBox r = new FishBox();
             r.Dock = DockStyle.Fill;
             r.RightToLeft = RightToLeft.Yes;
             r.Font = new Font(BaseClass.DefultFishFontName, BaseClass.DefultFishFontSize);
@@ -213,10 +213,43 @@ namespace WeldaBex
         {
             if (tabControlFishes.SelectedTab == null) return;
             Control.ControlCollection c = tabControlFishes.SelectedTab.Controls;
-            rtxtMatn = (RichTextBox)c[0].Controls[0];
-            rtxtTar = (RichTextBox)c[1].Controls[0];
-            rtxtBar = (RichTextBox)c[2].Controls[0];
-            rtxtKhol = (RichTextBox)c[3].Controls[0];
+            rtxtMatn = (FishBox)c[0].Controls[0];
+            rtxtTar = (FishBox)c[1].Controls[0];
+            rtxtBar = (FishBox)c[2].Controls[0];
+            rtxtKhol = (FishBox)c[3].Controls[0];
+        }
+
+        /// <summary>
+        /// A card box. Mono's RTF writer puts a character above 255 as \' and its whole hex code
+        /// (\'645 for the letter meem), which no RTF reader takes back; Rtf gives such a
+        /// character as \uN? instead and leaves out the closing \par, so a saved card opens with its
+        /// own text.
+        /// </summary>
+        internal class FishBox : RichTextBox
+        {
+            internal new string Rtf
+            {
+                get
+                {
+                    string s = base.Rtf;
+                    System.Text.StringBuilder b = new System.Text.StringBuilder();
+                    int at = 0;
+                    foreach (char c in Text)
+                    {
+                        if (c < 256) continue;
+                        string code = "\\'" + ((int)c).ToString("X2");
+                        int i = s.IndexOf(code, at, StringComparison.Ordinal);
+                        if (i == -1) break;
+                        b.Append(s, at, i - at).Append("\\u").Append((short)c).Append('?');
+                        at = i + code.Length;
+                    }
+                    s = b.Append(s, at, s.Length - at).ToString();
+                    // Mono's reader makes a line of the closing \par, so each save and open would add one.
+                    int par = s.LastIndexOf("\\par", StringComparison.Ordinal);
+                    return par != -1 && s.Substring(par + 4).Trim() == "}" ? s.Remove(par, 4) : s;
+                }
+                set { base.Rtf = value; }
+            }
         }
 
         private void tabControlFishes_SelectedIndexChanged(object sender, EventArgs e)
