@@ -66,6 +66,31 @@ namespace Fish.Tests
         }
 
         [Fact]
+        public void NewCardFromTheTrayAndTheMenuOpensAnEmptyUnsavedTab()
+        {
+            MainWindowTests.UseShippedDatabases();
+            using (var splash = new Form15_splash())
+            {
+                var main = (Form1)typeof(Form15_splash).GetField("gg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(splash);
+                ((ToolStripMenuItem)typeof(Form15_splash).GetField("TSMINewFish", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(splash)).PerformClick();
+                ((ToolStripMenuItem)typeof(Form1).GetField("TSMINewFish", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+                Assert.Equal(2, main.tabControlFishes.TabCount);
+                Assert.Equal(1, main.tabControlFishes.SelectedIndex);
+                Assert.Equal(-1L, main.dataSet1.Tables[0].Rows[1]["MyFID"]);
+                Assert.Equal("", main.rtxtMatn.Text);
+                main.rtxtMatn.Text = "متن";
+                main.rtxtBar.Text = "برداشت";
+                main.rtxtTar.Text = "ترجمه";
+                main.rtxtKhol.Text = "خلاصه";
+                Assert.True((bool)main.dataSet1.Tables[0].Rows[1]["ChangFish"]);
+                Assert.False((bool)main.dataSet1.Tables[0].Rows[0]["ChangFish"]);
+                Assert.Equal("برداشت", ((GroupBox)main.rtxtBar.Parent).Text);
+                Assert.Equal("ترجمه", ((GroupBox)main.rtxtTar.Parent).Text);
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void SavingANewCardInsertsItAndSavingAgainUpdatesIt()
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
@@ -196,6 +221,41 @@ namespace Fish.Tests
                     Assert.Equal("متن", again.rtxtMatn.Text);
                     Assert.Equal("خلاصه", again.rtxtKhol.Text);
                 }
+            }
+        }
+
+        private static void Copy(string Text, Func<bool> Until)
+        {
+            Clipboard.SetText(Text);
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!Until() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        [Fact]
+        public void ClipboardTextGoesToTheActiveCardOrToNewCardsAndTheTwoModesExcludeEachOther()
+        {
+            MainWindowTests.UseShippedDatabases();
+            using (var splash = new Form15_splash())
+            {
+                var main = (Form1)typeof(Form15_splash).GetField("gg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(splash);
+                main.Show();
+                main.TSMI_ClipToNew.PerformClick();
+                Copy("یک", () => main.tabControlFishes.TabCount == 1);
+                Copy("دو", () => main.tabControlFishes.TabCount == 2);
+                Assert.Equal("دو", main.rtxtMatn.Text);
+
+                splash.TSMICopyToActive.PerformClick();
+                Assert.False(main.timer2_CopyToNewFish.Enabled);
+                Assert.True(main.ToolStripMenuItem_clipbord.Checked && main.toolStripMenuItem1_ClipBord.Checked && splash.TSMICopyToActive.Checked);
+                Assert.False(main.TSMI_ClipToNew.Checked || main.toolStripMenuItem1_copyNewFish.Checked || splash.TSMICopyToNewFish.Checked);
+                Copy("سه", () => main.rtxtMatn.Text.Length > 2);
+                Assert.Equal(2, main.tabControlFishes.TabCount);
+                Assert.Equal("دو\nسه", main.rtxtMatn.Text);
+
+                main.toolStripMenuItem1_copyNewFish.PerformClick();
+                Assert.False(main.timer2_copy.Enabled || splash.TSMICopyToActive.Checked);
+                Assert.True(splash.TSMICopyToNewFish.Checked);
+                main.Dispose();
             }
         }
     }

@@ -766,6 +766,9 @@ namespace WeldaBex
             if (Timer.Enabled) Clipboard.Clear();
             ToolStripMenuItem_clipbord.Checked = toolStripMenuItem1_ClipBord.Checked = timer2_copy.Enabled;
             toolStripMenuItem1_copyNewFish.Checked = TSMI_ClipToNew.Checked = timer2_CopyToNewFish.Enabled;
+            if (splash == null) return;
+            splash.TSMICopyToActive.Checked = timer2_copy.Enabled;
+            splash.TSMICopyToNewFish.Checked = timer2_CopyToNewFish.Enabled;
         }
 
         /// <summary>Turns on or off copying the clipboard's text into the selected card.</summary>
