@@ -91,30 +91,30 @@ namespace Fish.Tests
         }
 
         [Fact]
-        public void SavingANewCardInsertsItAndSavingAgainUpdatesIt()
+        public void SavingAnEmptyNewCardInsertsItAndSavingAgainUpdatesIt()
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
                 main.CreateNewFish();
-                main.rtxtMatn.Text = "متن فیش";
-                main.rtxtKhol.Text = "خلاصه";
                 main.ShowView(1);
                 FrmViewManba view = main.frmView;
                 view.ToolStripMenuItem_file_4.PerformClick();
                 long fid = Convert.ToInt64(main.dataSet1.Tables[0].Rows[0]["MyFID"]);
                 DataRow r = Row("select * from TFish where FID = " + fid);
-                Assert.NotNull(r);
                 Assert.Equal("1", r["SaveType"].ToString());
-                Assert.Equal("متن فیش", r["MaFishText"].ToString());
-                Assert.StartsWith("{\\rtf", r["MaFish"].ToString());
+                Assert.Equal("", r["MaFishText"]);
                 Assert.Equal(BaseClass.GetCurentDate(), r["DateSave"].ToString());
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(r["DateSaveMilady"]).Date);
+                Assert.Null(Row("select * from tbl_FishManaba where FID = " + fid));
 
+                main.rtxtMatn.Text = "متن فیش";
                 main.rtxtBar.Text = "برداشت";
                 view.toolStripMenuItem1_saveFull.PerformClick();
                 r = Row("select * from TFish where FID = " + fid);
                 Assert.Equal("2", r["SaveType"].ToString());
+                Assert.Equal("متن فیش", r["MaFishText"].ToString());
                 Assert.Equal("برداشت", r["BarFishText"].ToString());
+                Assert.Contains("\\u1605?", r["MaFish"].ToString());
                 Assert.Equal(fid, Convert.ToInt64(Row("select max(FID) from TFish")[0]));
                 view.Close();
             }
