@@ -11,6 +11,7 @@ namespace Fish.Tests
 {
     public class CardJobsTests
     {
+        /// <summary>An exception in an event handler would otherwise open Mono's error dialog and stop the run.</summary>
         static CardJobsTests()
         {
             Application.ThreadException += (s, e) => Console.Error.WriteLine("THREADEX " + e.Exception);
