@@ -35,9 +35,9 @@ namespace WeldaBex
         internal int ShomarehTabSearch = 0;
         internal bool D1OnvanKolli, D2OnvanAm, D3OnvanKhas, D4MatnFish, D5BarFish, D6TarFish, D7Mokhatab, D8Monasebat, D9Group, D10Kholaseh, D15Ghaleb;
         /// <summary>The card boxes of the selected tab.</summary>
-        internal RichTextBox rtxtMatn, rtxtBar, rtxtTar, rtxtKhol;
+        internal FishBox rtxtMatn, rtxtBar, rtxtTar, rtxtKhol;
         /// <summary>The card view/search screen last opened; its edit panel is the one the edit combos name.</summary>
-        private FrmViewManba frmView;
+        internal FrmViewManba frmView;
         private ComboBox cmbNone = new ComboBox();
         #endregion
 
@@ -198,7 +198,7 @@ namespace WeldaBex
             g.Text = Title;
             g.Dock = Dock;
             if (Height != 0) g.Height = Height;
-            RichTextBox r = new RichTextBox();
+            RichTextBox r = new FishBox();
             r.Dock = DockStyle.Fill;
             r.RightToLeft = RightToLeft.Yes;
             r.Font = new Font(BaseClass.DefultFishFontName, BaseClass.DefultFishFontSize);
@@ -213,10 +213,43 @@ namespace WeldaBex
         {
             if (tabControlFishes.SelectedTab == null) return;
             Control.ControlCollection c = tabControlFishes.SelectedTab.Controls;
-            rtxtMatn = (RichTextBox)c[0].Controls[0];
-            rtxtTar = (RichTextBox)c[1].Controls[0];
-            rtxtBar = (RichTextBox)c[2].Controls[0];
-            rtxtKhol = (RichTextBox)c[3].Controls[0];
+            rtxtMatn = (FishBox)c[0].Controls[0];
+            rtxtTar = (FishBox)c[1].Controls[0];
+            rtxtBar = (FishBox)c[2].Controls[0];
+            rtxtKhol = (FishBox)c[3].Controls[0];
+        }
+
+        /// <summary>
+        /// A card box. Mono's RTF writer puts a character above 255 as \' and its whole hex code
+        /// (\'645 for the letter meem), which no RTF reader takes back; Rtf gives such a
+        /// character as \uN? instead and leaves out the closing \par, so a saved card opens with its
+        /// own text.
+        /// </summary>
+        internal class FishBox : RichTextBox
+        {
+            internal new string Rtf
+            {
+                get
+                {
+                    string s = base.Rtf;
+                    System.Text.StringBuilder b = new System.Text.StringBuilder();
+                    int at = 0;
+                    foreach (char c in Text)
+                    {
+                        if (c < 256) continue;
+                        string code = "\\'" + ((int)c).ToString("X2");
+                        int i = s.IndexOf(code, at, StringComparison.Ordinal);
+                        if (i == -1) break;
+                        b.Append(s, at, i - at).Append("\\u").Append((short)c).Append('?');
+                        at = i + code.Length;
+                    }
+                    s = b.Append(s, at, s.Length - at).ToString();
+                    // Mono's reader makes a line of the closing \par, so each save and open would add one.
+                    int par = s.LastIndexOf("\\par", StringComparison.Ordinal);
+                    return par != -1 && s.Substring(par + 4).Trim() == "}" ? s.Remove(par, 4) : s;
+                }
+                set { base.Rtf = value; }
+            }
         }
 
         private void tabControlFishes_SelectedIndexChanged(object sender, EventArgs e)
@@ -799,6 +832,9 @@ namespace WeldaBex
             if (Timer.Enabled) Clipboard.Clear();
             ToolStripMenuItem_clipbord.Checked = toolStripMenuItem1_ClipBord.Checked = timer2_copy.Enabled;
             toolStripMenuItem1_copyNewFish.Checked = TSMI_ClipToNew.Checked = timer2_CopyToNewFish.Enabled;
+            if (splash == null) return;
+            splash.TSMICopyToActive.Checked = timer2_copy.Enabled;
+            splash.TSMICopyToNewFish.Checked = timer2_CopyToNewFish.Enabled;
         }
 
         /// <summary>Turns on or off copying the clipboard's text into the selected card.</summary>
@@ -896,17 +932,17 @@ namespace WeldaBex
         private void TSMINewFish_Click(object sender, EventArgs e) { CreateNewFish(); }
 
         /// <summary>
-        /// Opens FrmViewManba on the selected card (Show 1: its view, which reads the saved card
-        /// FishID) or on the search tab.
+        /// Opens FrmViewManba on the selected card (Show 1: its view and edit tabs; FishID -1 for a
+        /// card not saved yet) or on the search tab.
         /// </summary>
-        private void ShowView(int Show)
+        internal void ShowView(int Show)
         {
             long FID = -1;
             if (tabControlFishes.SelectedIndex != -1)
                 FID = Convert.ToInt64(dataSet1.Tables[0].Rows[tabControlFishes.SelectedIndex]["MyFID"]);
-            if (Show == 1 && FID == -1)
+            if (Show == 1 && tabControlFishes.SelectedIndex == -1)
             {
-                WorkTypeFUN(" ابتدا یک فیش ذخیره شده را باز کنید ", MessageBoxButtons.OK);
+                WorkTypeFUN(" ابتدا یک فیش را باز کنید ", MessageBoxButtons.OK);
                 return;
             }
             if (ViewOpen) frmView.Close();
