@@ -41,6 +41,7 @@ namespace WeldaBex
             this.TSMIPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIReadOnly = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPassword = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIBackup = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIHelpMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIContactUs = new System.Windows.Forms.ToolStripMenuItem();
@@ -132,7 +133,7 @@ namespace WeldaBex
             this.TSMITools.Text = "ابزار";
             this.TSMITools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItem_clipbord, this.TSMI_ClipToNew, this.TSMIClipPicture, this.TSMIPictureEditor,
-            this.TSMIPrint, this.TSMIReadOnly, this.TSMIPassword});
+            this.TSMIPrint, this.TSMIReadOnly, this.TSMIPassword, this.TSMIBackup});
             this.ToolStripMenuItem_clipbord.Text = "کپی از حافظه در فیش جاری";
             this.ToolStripMenuItem_clipbord.Click += new System.EventHandler(this.ToolStripMenuItem_clipbord_Click);
             this.TSMI_ClipToNew.Text = "کپی از حافظه در فیش جدید";
@@ -147,6 +148,8 @@ namespace WeldaBex
             this.TSMIReadOnly.Click += new System.EventHandler(this.TSMIReadOnly_Click);
             this.TSMIPassword.Text = "رمز عبور";
             this.TSMIPassword.Click += new System.EventHandler(this.TSMIPassword_Click);
+            this.TSMIBackup.Text = "پشتیبان گیری";
+            this.TSMIBackup.Click += new System.EventHandler(this.TSMIBackup_Click);
             this.TSMIHelpMenu.Text = "راهنما";
             this.TSMIHelpMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.TSMIHelp, this.TSMIContactUs});
@@ -328,7 +331,7 @@ namespace WeldaBex
         private System.Windows.Forms.ToolStripMenuItem TSMIFile, TSMINewFish, TSMICloseFish, TSMIExit;
         private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMIDomain, TSMIEdit;
         private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan;
-        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword;
+        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword, TSMIBackup;
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;
         internal System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_clipbord;
         internal System.Windows.Forms.ToolStripMenuItem TSMI_ClipToNew;

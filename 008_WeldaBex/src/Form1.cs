@@ -57,6 +57,10 @@ namespace WeldaBex
             HelPath = BaseClass.HelPath;
             new UpdateClass().checkoldbankHel();
             LoadConfig();
+            // The backup schedules of tbl_BackupPropertise that are due run at start; a failing
+            // one does not stop the program.
+            try { BaseClass.beginbackup(false); }
+            catch (Exception) { }
             cmbBanks.SelectedIndexChanged -= new EventHandler(cmbBanks_SelectedIndexChanged);
             DataSet ds = new cl_Master().GetList("", " order by ID ");
             cmbBanks.DataSource = ds.Tables[0];
@@ -77,7 +81,10 @@ namespace WeldaBex
         {
             BaseClass.ISVerticalBardasht = (int)BaseClass.GetConfig(Enums.Config.ISVerticalBardasht);
             BaseClass.ISShowSarBarg = (int)BaseClass.GetConfig(Enums.Config.ISShowSarBarg);
-            BaseClass.ISShowNokteRooz = (int)BaseClass.GetConfig(Enums.Config.ISShowNokteRooz);
+            // The tip of the day follows the config row of hel.mdb, where FrmFirstView turns it off.
+            cl_config Conf = new cl_config();
+            Conf.Fetch(1);
+            BaseClass.ISShowNokteRooz = Conf.ISShowNokteRooz;
             BaseClass.ISShowToolbarsMatn = (int)BaseClass.GetConfig(Enums.Config.ISShowToolbarsMatn);
             BaseClass.ISShowSound = (int)BaseClass.GetConfig(Enums.Config.ISShowSound);
             BaseClass.SearchOnvanKolli = (int)BaseClass.GetConfig(Enums.Config.OnvanKolli);
@@ -912,6 +919,80 @@ namespace WeldaBex
                 Che = r.Text.Trim();
             }
             new FGetNewEditPassword(1, Che).ShowDialog(this);
+        }
+
+        /// <summary>
+        /// At start: with no password stored, FGetNewEditPassword (Work 2) sets one or the choice
+        /// to open without one; otherwise, unless that choice is stored, the password is asked.
+        /// False when the program must not open.
+        /// </summary>
+        internal bool CheckPassword()
+        {
+            DataSet ds = BaseClass.ExecuteDataset("select EngishName, Writer from TRoom", HelPath);
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                CanOpenVar = false;
+                new FGetNewEditPassword(2, "false").ShowDialog();
+                return CanOpenVar;
+            }
+            if (RtfText(ds.Tables[0].Rows[0]["Writer"].ToString()) == "true")
+                return true;
+            Form f = new Form();
+            TextBox t = new TextBox();
+            Button b = new Button();
+            f.Text = "ورود رمز";
+            f.RightToLeft = RightToLeft.Yes;
+            f.FormBorderStyle = FormBorderStyle.FixedDialog;
+            f.StartPosition = FormStartPosition.CenterScreen;
+            f.ClientSize = new Size(260, 70);
+            t.UseSystemPasswordChar = true;
+            t.SetBounds(10, 10, 240, 22);
+            b.Text = "تایید";
+            b.DialogResult = DialogResult.OK;
+            b.SetBounds(10, 38, 75, 23);
+            f.Controls.Add(t);
+            f.Controls.Add(b);
+            f.AcceptButton = b;
+            if (f.ShowDialog() != DialogResult.OK)
+                return false;
+            // The typed password goes through RTF as FGetNewEditPassword stored it.
+            RichTextBox r = new RichTextBox();
+            r.Text = t.Text;
+            if (RtfText(r.Rtf) == RtfText(ds.Tables[0].Rows[0]["EngishName"].ToString()))
+                return true;
+            WorkTypeFUN(" رمز وارد شده درست نیست ", MessageBoxButtons.OK);
+            return false;
+        }
+
+        private static string RtfText(string Rtf)
+        {
+            RichTextBox r = new RichTextBox();
+            SetRtf(r, Rtf);
+            return r.Text.Trim();
+        }
+
+        /// <summary>
+        /// Copies the open bank (and its sound folder if the user wants) into a dated folder
+        /// under the folder the user chooses.
+        /// </summary>
+        private void TSMIBackup_Click(object sender, EventArgs e)
+        {
+            if (cmbBanks.SelectedIndex == -1) return;
+            FolderBrowserDialog d = new FolderBrowserDialog();
+            if (d.ShowDialog(this) != DialogResult.OK) return;
+            int Sound = 0;
+            if (System.IO.Directory.Exists(Application.StartupPath + "\\DB\\" + cmbBanks.SelectedValue + "_Sound") &&
+                WorkTypeFUN(" از پوشه صدای بانک هم پشتیبان گرفته شود؟ ", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                Sound = (int)Codes.ISTare.Active;
+            try
+            {
+                string Name = BaseClass.backup(Convert.ToInt64(((DataRowView)cmbBanks.SelectedItem)["ID"]), Sound, d.SelectedPath);
+                WorkTypeFUN(" پشتیبان در پوشه " + Name + " ساخته شد ", MessageBoxButtons.OK);
+            }
+            catch (Exception ex)
+            {
+                WorkTypeFUN(ex.Message, MessageBoxButtons.OK);
+            }
         }
 
         /// <summary>Opens ClipPictureForm on the pictures the user chooses.</summary>

@@ -141,6 +141,9 @@ namespace WeldaBex
                 // ends Application.Run and the application with it.
                 Hide();
                 Visible = false;
+                // The password, where one is set, is asked before the main window shows;
+                // without it the program ends as Exit does.
+                if (!gg.CheckPassword()) { piboCansel_Click(sender, e); return; }
                 // The first-view dialog opens only after the main window is shown, so it appears
                 // over it.
                 gg.Show();
