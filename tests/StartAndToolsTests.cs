@@ -46,10 +46,32 @@ namespace Fish.Tests
         }
 
         // A fresh copy of the shipped databases; FGetNewEditPassword writes to Form1.HelPath, which AllLoadWork sets.
-        static void Fresh()
+        static string Fresh()
         {
-            Fresh();
+            string dir = MainWindowTests.UseShippedDatabases();
             Form1.HelPath = BaseClass.HelPath;
+            return dir;
+        }
+
+        // A scanned page: black word blocks on white, lines of the given word counts.
+        static Bitmap Page(params int[] words)
+        {
+            var b = new Bitmap(400, 80 * words.Length + 40);
+            using (Graphics g = Graphics.FromImage(b))
+            {
+                g.Clear(Color.White);
+                for (int l = 0; l < words.Length; l++)
+                    for (int w = 0; w < words[l]; w++)
+                        g.FillRectangle(Brushes.Black, 30 + w * 90, 40 + l * 80, 60, 25);
+            }
+            return b;
+        }
+
+        static int[] SpacesPerLine(string text)
+        {
+            var r = new List<int>();
+            foreach (string line in text.TrimEnd('\n').Split('\n')) r.Add(line.Length - line.Replace(" ", "").Length);
+            return r.ToArray();
         }
 
         // The password form of the program, filled in and confirmed.
@@ -161,6 +183,111 @@ namespace Fish.Tests
                     Assert.True(main.CheckPassword());
                     Answer(f => { foreach (Control c in f.Controls) if (c is TextBox) c.Text = "zz"; f.AcceptButton.PerformClick(); }, f => f.Close());
                     Assert.False(main.CheckPassword());
+                }
+            });
+        }
+    
+        [Fact]
+        public void DueBackupScheduleCopiesTheBankIntoADatedFolderAndDropsTheOldestCopy()
+        {
+            string dir = Fresh();
+            string bank = "bk" + Guid.NewGuid().ToString("N") + ".mdb";
+            string to = Path.Combine(dir, "backups");
+            // BaseClass.backup copies the bank from DB beside the running program (here the test host).
+            string file = Path.Combine(Application.StartupPath, "DB", bank);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.Copy(Path.Combine(dir, "DB", "bank1.mdb"), file);
+            try
+            {
+                new cl_Master { NameFarsi = "پشتیبان", NameEnglish = bank }.insert();
+                long idBank = Convert.ToInt64(new cl_Master().GetList(" where NameEnglish = '" + bank + "'").Tables[0].Rows[0]["ID"]);
+                for (int i = 1; i <= 2; i++)
+                {
+                    Directory.CreateDirectory(Path.Combine(to, "old" + i));
+                    new cl_Backup { Address = Path.Combine(to, "old" + i), Shomarh = i, Tarbacking = "", idBackup = 1, idBank = idBank }.insert();
+                }
+                BaseClass.ExecuteNonQueryParametricByConection("insert into tbl_BackupPropertise (Address, countb, Timeing, TypeTimeing, Sound, Tarbacking, idBank) values (?,?,?,?,?,?,?)",
+                    BaseClass.HelPath, to, 2, 3, 0, 0, DateTime.Now.AddDays(-5).ToShortDateString(), idBank);
+                using (var main = new Form1(null))
+                {
+                    main.InLoad = true;
+                    main.AllLoadWork();
+                }
+                string copy = Path.Combine(to, bank + "_" + DateTime.Now.ToShortDateString().Replace("/", "-"), bank);
+                Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(copy));
+                Assert.False(Directory.Exists(Path.Combine(to, "old1")));
+                DataTable kept = new cl_Backup().GetList(" where idBank = " + idBank, " order by Shomarh").Tables[0];
+                Assert.Equal(new[] { "2", "3" }, new[] { kept.Rows[0]["Shomarh"].ToString(), kept.Rows[1]["Shomarh"].ToString() });
+                Assert.Equal(DateTime.Now.ToShortDateString(), new cl_BackupPropertise().GetList().Tables[0].Rows[0]["Tarbacking"]);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void ClipPictureSplitsAPageIntoLinesAndWordsAndSendsEachWordToTheCard()
+        {
+            Fresh();
+            UpdaterTests.Bounded(() =>
+            {
+                using (var main = new Form1(null))
+                {
+                    main.InLoad = true;
+                    main.AllLoadWork();
+                    var list = new CheckedListBox();
+                    list.Items.Add("page", true);
+                    var clip = new ClipPictureForm(new ArrayList { new ImageInformatinClass { Picture = Page(3, 2) } }, list, main);
+                    clip.Show();
+                    Get<CheckBox>(clip, "chkOne").Checked = true;
+                    Call(clip, "btnSelectAllList_Click", null, EventArgs.Empty);
+                    Get<CheckBox>(clip, "ChkLines").Checked = true;
+                    // In the line preview the user takes out the second line (its start and end marks).
+                    Answer(f =>
+                    {
+                        Call(f, "btnDecreaseLine_Click", null, EventArgs.Empty);
+                        for (int i = 0; i < 2; i++)
+                            Call(f, "lab_MouseClick", f.Controls["Lab2"], new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                        Call(f, "btnOk_Click", null, EventArgs.Empty);
+                    });
+                    Call(clip, "btnAuto_Click", null, EventArgs.Empty);
+                    // One word image, then a space, per word; a line break per line.
+                    Assert.Equal(new[] { 3 }, SpacesPerLine(main.rtxtMatn.Text));
+                    Assert.True(Clipboard.ContainsImage());
+                }
+            });
+        }
+    
+        [Fact]
+        public void HandwritingPadInsertsTheDrawingIntoTheCardAndItsEnterAndSpaceActOnTheCard()
+        {
+            Fresh();
+            UpdaterTests.Bounded(() =>
+            {
+                using (var main = new Form1(null))
+                {
+                    main.InLoad = true;
+                    main.AllLoadWork();
+                    var pad = new PictureEditorForm(main);
+                    pad.Show();
+                    var strip = Get<Paint_Control>(pad, "paint_Control1");
+                    Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 60, 0));
+                    for (int x = 100; x <= 200; x += 4)
+                        Call(strip, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, 60, 0));
+                    Assert.True(Get<Button>(pad, "btnInsert").Enabled);
+                    Clipboard.Clear();
+                    pad.btnInsert_Click(null, EventArgs.Empty);
+                    // The drawing, cut to what was drawn and scaled to the chosen height (25), went to a new card.
+                    // The drawing, cut to the drawn width, is what went to the card (Mono's clipboard gives no bitmap back).
+                    var cut = (Bitmap)Get<PictureBox>(pad, "pictureBox1").Image;
+                    Assert.InRange(cut.Width, 101, 140);
+                    bool ink = false;
+                    for (int x = 0; x < cut.Width; x++)
+                        for (int y = 0; y < cut.Height; y++)
+                            ink |= cut.GetPixel(x, y).GetBrightness() < 0.5;
+                    Assert.True(ink);
+                    Assert.Equal(1, main.tabControlFishes.TabCount);
+                    Call(pad, "btnSpace_Click", null, EventArgs.Empty);
+                    Call(pad, "btnNewLine_Click", null, EventArgs.Empty);
+                    Assert.Equal(" \n", main.rtxtMatn.Text);
                 }
             });
         }
