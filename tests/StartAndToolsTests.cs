@@ -235,19 +235,21 @@ namespace Fish.Tests
                     main.AllLoadWork();
                     var list = new CheckedListBox();
                     list.Items.Add("page", true);
-                    var clip = new ClipPictureForm(new ArrayList { new ImageInformatinClass { Picture = Page(3, 2) } }, list, main);
+                    list.Items.Add("page2", true);
+                    var pages = new ArrayList { new ImageInformatinClass { Picture = Page(3, 2) }, new ImageInformatinClass { Picture = Page(4) } };
+                    var clip = new ClipPictureForm(pages, list, main);
                     clip.Show();
                     Get<CheckBox>(clip, "chkOne").Checked = true;
                     Call(clip, "btnSelectAllList_Click", null, EventArgs.Empty);
                     Get<CheckBox>(clip, "ChkLines").Checked = true;
-                    // In the line preview the user takes out the second line (its start and end marks).
+                    // In the line preview of the first page the user takes out its second line (its start and end marks)...
                     Answer(f =>
                     {
                         Call(f, "btnDecreaseLine_Click", null, EventArgs.Empty);
                         for (int i = 0; i < 2; i++)
                             Call(f, "lab_MouseClick", f.Controls["Lab2"], new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                         Call(f, "btnOk_Click", null, EventArgs.Empty);
-                    });
+                    }, f => Call(f, "btnCancel_Click", null, EventArgs.Empty));  // and leaves out the second page
                     Call(clip, "btnAuto_Click", null, EventArgs.Empty);
                     // One word image, then a space, per word; a line break per line.
                     Assert.Equal(new[] { 3 }, SpacesPerLine(main.rtxtMatn.Text));
@@ -279,6 +281,7 @@ namespace Fish.Tests
                     // The drawing, cut to the drawn width, is what went to the card (Mono's clipboard gives no bitmap back).
                     var cut = (Bitmap)Get<PictureBox>(pad, "pictureBox1").Image;
                     Assert.InRange(cut.Width, 101, 140);
+                    Assert.True(File.GetLastWriteTime(Path.Combine(Application.StartupPath, "1.jpg")) > DateTime.Now.AddMinutes(-1));
                     bool ink = false;
                     for (int x = 0; x < cut.Width; x++)
                         for (int y = 0; y < cut.Height; y++)

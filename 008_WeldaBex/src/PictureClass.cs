@@ -155,7 +155,7 @@ namespace WeldaBex
 
             // Every clip overwrites the same 1.jpg in the startup folder, so only the most recent
             // clip is kept on disk.
-            b2.Save(Application.StartupPath + @"\1.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            b2.Save(System.IO.Path.Combine(Application.StartupPath, "1.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             return b2;
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace WeldaBex
             catch (Exception)
             {
             }
-            b2.Save(Application.StartupPath + @"\1.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            b2.Save(System.IO.Path.Combine(Application.StartupPath, "1.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             return b2;
         }
         /// <summary>

@@ -442,7 +442,7 @@ namespace WeldaBex
             b = (Bitmap)pictureBox1.Image;
             pictureBox1.Image = rotateImage(b, 180F);
 
-            pictureBox1.Image.Save(Application.StartupPath + "\\1.jpg", ImageFormat.Jpeg);
+            pictureBox1.Image.Save(System.IO.Path.Combine(Application.StartupPath, "1.jpg"), ImageFormat.Jpeg);
 
             // Target height comes from the normalisation box. A value below 1 is raised to 1
             // because a bitmap needs a positive size.

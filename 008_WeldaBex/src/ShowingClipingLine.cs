@@ -282,11 +282,11 @@ namespace WeldaBex
       {
         System.Windows.Forms.MessageBox.Show("ابتدا يا انتهاي يك سطر مشخص نشده است.","ناهماهنگي در سطرها",MessageBoxButtons.OK);
         e.Cancel=true;
-      }
-      // The flags are rewritten to two false entries whether or not the close was refused above.
+      // A refused close rewrites the flags to two false entries; otherwise the buttons' choice stands.
       this.canceling.Clear();
       this.canceling.Add(false);
       this.canceling.Add(false);
+      }
     }
 
     private void lab_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
