@@ -142,8 +142,8 @@ namespace WeldaBex
                 Hide();
                 Visible = false;
                 // The password, where one is set, is asked before the main window shows;
-                // without it the program ends as Exit does.
-                if (!gg.CheckPassword()) { piboCansel_Click(sender, e); return; }
+                // without it the program ends (the splash is hidden, so closing it would not).
+                if (!gg.CheckPassword()) { gg.Dispose(); Application.Exit(); return; }
                 // The first-view dialog opens only after the main window is shown, so it appears
                 // over it.
                 gg.Show();
