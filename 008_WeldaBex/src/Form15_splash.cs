@@ -141,6 +141,9 @@ namespace WeldaBex
                 // ends Application.Run and the application with it.
                 Hide();
                 Visible = false;
+                // The password, where one is set, is asked before the main window shows;
+                // without it the program ends (the splash is hidden, so closing it would not).
+                if (!gg.CheckPassword()) { gg.Dispose(); Application.Exit(); return; }
                 // The first-view dialog opens only after the main window is shown, so it appears
                 // over it.
                 gg.Show();
