@@ -47,6 +47,9 @@ namespace WeldaBex
         private CheckBox chboFolderShowName;
         private CheckBox chboItemShowLable;
         private Button btnPrintWord;
+        private Button btnPrint;
+        private Button btnXml;
+        private Button btnPackage;
         private DataGridViewTextBoxColumn PropertyName;
         private DataGridViewCheckBoxColumn ShowProp;
         private DataGridViewCheckBoxColumn ShowLable;
@@ -1056,6 +1059,24 @@ namespace WeldaBex
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ucOutputViewReport1.CreatePrint();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+        private void btnXml_Click(object sender, EventArgs e)
+        {
+            ucOutputViewReport1.CreateXml();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+        private void btnPackage_Click(object sender, EventArgs e)
+        {
+            ucOutputViewReport1.createEXE();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
         /// <summary>
         /// Alternative entry point: the embedded report control loads the given bank and reports
         /// tree selections back to this form, which then loads settings through
@@ -1121,6 +1142,9 @@ namespace WeldaBex
             this.ChBoSelectAllLable = new System.Windows.Forms.CheckBox();
             this.chBoSelectAllProp = new System.Windows.Forms.CheckBox();
             this.btnPrintWord = new System.Windows.Forms.Button();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.btnXml = new System.Windows.Forms.Button();
+            this.btnPackage = new System.Windows.Forms.Button();
             this.ucOutputViewReport1 = new WeldaBex.ucOutputViewReport();
             this.progressBarCopyCut = new System.Windows.Forms.ProgressBar();
 
@@ -1537,6 +1561,30 @@ namespace WeldaBex
             this.btnPrintWord.Text = "چاپ";
             this.btnPrintWord.UseVisualStyleBackColor = true;
             this.btnPrintWord.Click += new System.EventHandler(this.btnPrintWord_Click);
+            // btnPrint
+            this.btnPrint.Location = new System.Drawing.Point(95, 449);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(75, 23);
+            this.btnPrint.TabIndex = 19;
+            this.btnPrint.Text = "پیش نمایش";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // btnXml
+            this.btnXml.Location = new System.Drawing.Point(176, 449);
+            this.btnXml.Name = "btnXml";
+            this.btnXml.Size = new System.Drawing.Size(75, 23);
+            this.btnXml.TabIndex = 20;
+            this.btnXml.Text = "خروجی XML";
+            this.btnXml.UseVisualStyleBackColor = true;
+            this.btnXml.Click += new System.EventHandler(this.btnXml_Click);
+            // btnPackage
+            this.btnPackage.Location = new System.Drawing.Point(257, 449);
+            this.btnPackage.Name = "btnPackage";
+            this.btnPackage.Size = new System.Drawing.Size(75, 23);
+            this.btnPackage.TabIndex = 21;
+            this.btnPackage.Text = "ساخت بسته";
+            this.btnPackage.UseVisualStyleBackColor = true;
+            this.btnPackage.Click += new System.EventHandler(this.btnPackage_Click);
             // ucOutputViewReport1
             this.ucOutputViewReport1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.ucOutputViewReport1.Location = new System.Drawing.Point(585, 12);
@@ -1558,6 +1606,9 @@ namespace WeldaBex
             this.Controls.Add(this.progressBarCopyCut);
             this.Controls.Add(this.ucOutputViewReport1);
             this.Controls.Add(this.btnPrintWord);
+            this.Controls.Add(this.btnPrint);
+            this.Controls.Add(this.btnXml);
+            this.Controls.Add(this.btnPackage);
             this.Controls.Add(this.groupBoxFish);
             this.Controls.Add(this.groupBoxFolder);
             this.Controls.Add(this.groupBox1);
