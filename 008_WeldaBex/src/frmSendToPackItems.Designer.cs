@@ -2,7 +2,7 @@ namespace WeldaBex
 {
     partial class frmSendToPackItems
     {
-        private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+        internal System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
 
         private void InitializeComponent()
         {

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
+using WeldaBex;
+using WeldaBex.Classes;
+using Xunit;
+
+namespace Fish.Tests
+{
+    /// <summary>The output window's jobs on two cards put in its print tree, from the main window on the shipped bank.</summary>
+    public class OutputWindowTests
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "out" + Guid.NewGuid().ToString("N"));
+        private readonly List<Form> dialogs = new List<Form>();
+
+        /// <summary>Opens the output window as the main window's print item does, with cards "card 0" and "card 1" in its tree.</summary>
+        private frm_NodeProperties OpenOutputWindow(Form1 main)
+        {
+            Directory.CreateDirectory(dir);
+            var fids = new List<long>();
+            for (int i = 0; i < 2; i++)
+            {
+                var card = new cl_TFish { MaFish = @"{\rtf1\ansi card " + i + @"\par}", MaFishText = "card " + i, SaveType = 2 };
+                Assert.Equal("", card.Insert());
+                fids.Add(card.GetMaxID());
+            }
+            var output = new frm_NodeProperties(main.CurentBank);
+            output.Show();
+            ((ucOutputViewReport)output.Controls["ucOutputViewReport1"]).addFish(string.Join("+", fids));
+            return output;
+        }
+
+        /// <summary>
+        /// Clicks the window's button; a timer answers each dialog the job opens once with OK, typing
+        /// fileName into Mono's file dialog, after settings the job's own dialog needs.
+        /// </summary>
+        private void Run(frm_NodeProperties output, string button, string fileName, Action<Form> settings = null)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !dialogs.Contains(f));
+                if (dialog == null) return;
+                dialogs.Add(dialog);
+                foreach (ComboBox name in dialog.Controls.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown))
+                    name.Text = Path.Combine(dir, fileName);
+                if (settings != null) settings(dialog);
+                // Clicked after the tick returns: a dialog the click opens gets its own ticks.
+                IButtonControl ok = dialog.AcceptButton ?? (IButtonControl)dialog.Controls.Find("btn_OK", true)[0];
+                dialog.BeginInvoke((Action)ok.PerformClick);
+            };
+            timer.Start();
+            ((Button)output.Controls[button]).PerformClick();
+            timer.Dispose();
+        }
+
+        [Fact]
+        public void PrintShowsTheFormatDialogThenThePreviewOfTheCards()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                Run(OpenOutputWindow(main), "btnPrint", "");
+
+                Assert.IsType<frmPrintFormat>(dialogs[0]);
+                var preview = Application.OpenForms.OfType<Form21_PrintForm>().Single();
+                string shown = ((CrystalReportViewer)preview.Controls[0]).Controls[0].Text;
+                preview.Close();
+                Assert.Contains("card 0", shown);
+                Assert.Contains("card 1", shown);
+            }
+        }
+
+        [Fact]
+        public void XmlExportWritesTheCardsToTheChosenFile()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                Run(OpenOutputWindow(main), "btnXml", "cards.xml");
+
+                string xml = File.ReadAllText(Path.Combine(dir, "cards.xml", "cards.xml"));
+                Assert.Contains("card 0", xml);
+                Assert.Contains("card 1", xml);
+            }
+        }
+
+        [Fact]
+        public void PackageWritesTheBankFolderWithTheCards()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                Run(OpenOutputWindow(main), "btnPackage", "", dialog =>
+                {
+                    if (dialog is frmSendToPackItems) ((frmSendToPackItems)dialog).folderBrowserDialog1.SelectedPath = dir;
+                });
+
+                string xml = File.ReadAllText(Path.Combine(dir, main.CurentBank, main.CurentBank));
+                Assert.Contains("card 0", xml);
+                Assert.Contains("card 1", xml);
+            }
+        }
+
+        [Fact]
+        public void WordExportWritesTheCardsToTheChosenFile()
+        {
+            using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+            {
+                Run(OpenOutputWindow(main), "btnPrintWord", "cards.doc");
+
+                var saved = new RichTextBox { Rtf = File.ReadAllText(Path.Combine(dir, "cards.doc")) };
+                Assert.Contains("card 0", saved.Text);
+                Assert.Contains("card 1", saved.Text);
+            }
+        }
+    }
+}
