@@ -16,7 +16,7 @@ namespace Fish.Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "out" + Guid.NewGuid().ToString("N"));
         private readonly List<Form> dialogs = new List<Form>();
 
-        /// <summary>Opens the output window as the main window's print item does, with cards "card 0" and "card 1" in its tree.</summary>
+        /// <summary>Opens the output window as the main window's print item does, with cards "card 0" and "card 1" in a folder of its tree.</summary>
         private frm_NodeProperties OpenOutputWindow(Form1 main)
         {
             Directory.CreateDirectory(dir);
@@ -27,9 +27,14 @@ namespace Fish.Tests
                 Assert.Equal("", card.Insert());
                 fids.Add(card.GetMaxID());
             }
+            // The print tree prints what its root holds: a folder under it, where the cards go.
+            Assert.Equal("", new cl_PrintNodes { Matn = "folder", ParentPath = "", Type = (int)NodeTypes.PrintFolder3 }.insert());
             var output = new frm_NodeProperties(main.CurentBank);
             output.Show();
-            ((ucOutputViewReport)output.Controls["ucOutputViewReport1"]).addFish(string.Join("+", fids));
+            var tree = (ucOutputViewReport)output.Controls["ucOutputViewReport1"];
+            var treeView = (TreeView)tree.Controls["treeView_Print"];
+            treeView.SelectedNode = treeView.Nodes[0].Nodes[0];
+            tree.addFish(string.Join("+", fids));
             return output;
         }
 
