@@ -40,7 +40,7 @@ namespace Fish.Tests
 
         /// <summary>
         /// Clicks the window's button; a timer answers each dialog the job opens once with OK, typing
-        /// fileName into Mono's file dialog, after settings the job's own dialog needs.
+        /// fileName into Mono's file dialog and first applying settings to the job's own dialog.
         /// </summary>
         private void Run(frm_NodeProperties output, string button, string fileName, Action<Form> settings = null)
         {
