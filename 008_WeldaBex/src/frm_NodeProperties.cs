@@ -597,11 +597,11 @@ namespace WeldaBex
 
         #region Event
         /// <summary>
-        /// All icons on the embedded report control are hidden while it is used inside this dialog.
+        /// The embedded report control keeps its icons: this dialog is where the output tree is built.
         /// </summary>
         private void frm_NodeProperties_Load(object sender, EventArgs e)
         {
-            ucOutputViewReport1.SetAllIconVisible(false, false, false, false, false);
+            ucOutputViewReport1.SetAllIconVisible(true, true, true, true, true);
         }
 
         /// <summary>

@@ -26,6 +26,9 @@ namespace WeldaBex
             this.rabtn_MovePrint = new System.Windows.Forms.RadioButton();
             this.rabtn_Copyprint = new System.Windows.Forms.RadioButton();
             this.btnCreateFolder = new System.Windows.Forms.Button();
+            this.txtFishNumber = new System.Windows.Forms.TextBox();
+            this.btnAddFish = new System.Windows.Forms.Button();
+            this.btnDeleteNode = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // treeView_Print
@@ -41,7 +44,7 @@ namespace WeldaBex
             this.treeView_Print.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.treeView_Print.RightToLeftLayout = true;
             this.treeView_Print.SelectedImageIndex = 0;
-            this.treeView_Print.Size = new System.Drawing.Size(246, 459);
+            this.treeView_Print.Size = new System.Drawing.Size(246, 436);
             this.treeView_Print.TabIndex = 3;
             this.treeView_Print.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.treeView_Print_BeforeExpand);
             this.treeView_Print.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.treeView_mokhatab_ItemDrag);
@@ -136,11 +139,45 @@ namespace WeldaBex
             this.btnCreateFolder.UseVisualStyleBackColor = true;
             this.btnCreateFolder.Click += new System.EventHandler(this.btnCreateFolder_Click);
             // 
+            // txtFishNumber
+            // 
+            this.txtFishNumber.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.txtFishNumber.Location = new System.Drawing.Point(109, 441);
+            this.txtFishNumber.Name = "txtFishNumber";
+            this.txtFishNumber.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtFishNumber.Size = new System.Drawing.Size(134, 21);
+            this.txtFishNumber.TabIndex = 65;
+            // 
+            // btnAddFish
+            // 
+            this.btnAddFish.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnAddFish.Location = new System.Drawing.Point(51, 440);
+            this.btnAddFish.Name = "btnAddFish";
+            this.btnAddFish.Size = new System.Drawing.Size(55, 23);
+            this.btnAddFish.TabIndex = 66;
+            this.btnAddFish.Text = "افزودن";
+            this.btnAddFish.UseVisualStyleBackColor = true;
+            this.btnAddFish.Click += new System.EventHandler(this.btnAddFish_Click);
+            // 
+            // btnDeleteNode
+            // 
+            this.btnDeleteNode.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.btnDeleteNode.Location = new System.Drawing.Point(3, 440);
+            this.btnDeleteNode.Name = "btnDeleteNode";
+            this.btnDeleteNode.Size = new System.Drawing.Size(45, 23);
+            this.btnDeleteNode.TabIndex = 67;
+            this.btnDeleteNode.Text = "حذف";
+            this.btnDeleteNode.UseVisualStyleBackColor = true;
+            this.btnDeleteNode.Click += new System.EventHandler(this.btnDeleteNode_Click);
+            // 
             // ucOutputViewReport
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(226, 225, 253);
+            this.Controls.Add(this.txtFishNumber);
+            this.Controls.Add(this.btnAddFish);
+            this.Controls.Add(this.btnDeleteNode);
             this.Controls.Add(this.btnCreateFolder);
             this.Controls.Add(this.rabtn_MovePrint);
             this.Controls.Add(this.rabtn_Copyprint);
@@ -165,5 +202,8 @@ namespace WeldaBex
         private System.Windows.Forms.RadioButton rabtn_MovePrint;
         private System.Windows.Forms.RadioButton rabtn_Copyprint;
         private System.Windows.Forms.Button btnCreateFolder;
+        internal System.Windows.Forms.TextBox txtFishNumber;
+        internal System.Windows.Forms.Button btnAddFish;
+        internal System.Windows.Forms.Button btnDeleteNode;
     }
 }

@@ -432,6 +432,7 @@ namespace WeldaBex
                         ob_MidelMozu.ParentID = 0;
                         ob_MidelMozu.Type = (int)NodeTypes.PrintNodeNone3; ;
                         ob_MidelMozu.ParentPath = "";
+                        ob_MidelMozu.Olaviat = ob_MidelMozu.GetOlaviat(0, 0);
                         // Range cards are always stored as loose top-level cards (ParentID 0,
                         // empty path), whatever node is selected.
                         ob_MidelMozu.insert();
@@ -507,6 +508,7 @@ namespace WeldaBex
                                 ob_MidelMozu.ParentID = 0;
                                 ob_MidelMozu.Type = (int)NodeTypes.PrintNodeNone3; ;
                                 ob_MidelMozu.ParentPath = "";
+                                ob_MidelMozu.Olaviat = ob_MidelMozu.GetOlaviat(0, 0);
                                 ob_MidelMozu.insert();
                                 ob_MidelMozu.id = ob_MidelMozu.GetMaxID();
 
@@ -547,6 +549,7 @@ namespace WeldaBex
                                 ob_MidelMozu.ParentID = ParentID;
                                 ob_MidelMozu.Type = (int)NodeTypes.PrintNodeNone3; ;
                                 ob_MidelMozu.ParentPath = Path;
+                                ob_MidelMozu.Olaviat = ob_MidelMozu.GetOlaviat(0, ParentID);
                                 ob_MidelMozu.insert();
                                 ob_MidelMozu.id = ob_MidelMozu.GetMaxID();
 
@@ -665,6 +668,7 @@ namespace WeldaBex
                                 ob_MidelMozu.ParentID = ParentID;
                                 ob_MidelMozu.Type = (int)NodeTypes.PrintNodeNone3; ;
                                 ob_MidelMozu.ParentPath = Path;
+                                ob_MidelMozu.Olaviat = ob_MidelMozu.GetOlaviat(0, ParentID);
                                 ob_MidelMozu.insert();
                                 ob_MidelMozu.id = ob_MidelMozu.GetMaxID();
 
@@ -2142,6 +2146,17 @@ namespace WeldaBex
 
 
             }
+        }
+
+        /// <summary>Adds the cards typed in the number box ("a+b" or "a-b") to the tree.</summary>
+        private void btnAddFish_Click(object sender, EventArgs e)
+        {
+            addFish(txtFishNumber.Text.Trim());
+        }
+
+        private void btnDeleteNode_Click(object sender, EventArgs e)
+        {
+            delSelectedNode();
         }
 
         /// <summary>
