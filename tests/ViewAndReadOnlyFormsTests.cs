@@ -11,7 +11,7 @@ namespace Fish.Tests
 {
     public class ViewAndReadOnlyFormsTests
     {
-        private static Form1 OpenShippedBank()
+        internal static Form1 OpenShippedBank()
         {
             MainWindowTests.UseShippedDatabases();
             var main = new Form1(null);

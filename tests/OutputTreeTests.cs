@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WeldaBex;
+using WeldaBex.Classes;
+using WeldaBex.Classes.BaseClass;
+using Xunit;
+
+namespace Fish.Tests
+{
+    /// <summary>The output window (frm_NodeProperties with its tree), the print format and the read-only copy.</summary>
+    public class OutputTreeTests
+    {
+        /// <summary>The main window on a fresh shipped bank holding three saved cards (FID 1, 2, 3).</summary>
+        private static Form1 BankWithThreeCards()
+        {
+            Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank();
+            foreach (string text in new[] { "one", "two", "three" })
+                new cl_TFish { MaFish = new RichTextBox { Text = "text " + text }.Rtf, KHolFish = "sum " + text, SaveType = 2 }.Insert();
+            return main;
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>The output window as Tools > Print opens it, shown modeless.</summary>
+        private static frm_NodeProperties OpenOutput(Form1 main)
+        {
+            var form = new frm_NodeProperties(main.CurentBank);
+            form.Show();
+            return form;
+        }
+
+        private static string[] Texts(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().Select(n => System.Text.RegularExpressions.Regex.Replace(n.Text.Trim(), " +", " ")).ToArray();
+        }
+
+        [Fact]
+        public void OutputTreeIsBuiltFromFoldersAndCardNumbersAndComesBackOnReopening()
+        {
+            using (Form1 main = BankWithThreeCards())
+            {
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    TreeView tree = Find<TreeView>(form, "treeView_Print");
+                    // The folder button hands the name to frm_New, which stores the folder under the root.
+                    var folder = new frm_New(-11, 0, "", "", 0, 0);
+                    folder.Show();
+                    folder.txtNew.Text = "Folder A";
+                    Find<Button>(folder, "btn_OK").PerformClick();
+                    form.Close();
+                }
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    TreeView tree = Find<TreeView>(form, "treeView_Print");
+                    Assert.Equal(new[] { "Folder A" }, Texts(tree.Nodes[0].Nodes));
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                    Find<TextBox>(form, "txtFishNumber").Text = "2+3";
+                    Find<Button>(form, "btnAddFish").PerformClick();
+                    tree.SelectedNode = tree.Nodes[0];
+                    Find<TextBox>(form, "txtFishNumber").Text = "1-3";
+                    Find<Button>(form, "btnAddFish").PerformClick();
+                    Assert.Equal(new[] { main.CurentBank, "1 -- sum one", "2 -- sum two", "3 -- sum three" }, Texts(tree.Nodes));
+
+                    tree.SelectedNode = tree.Nodes[3];
+                    Find<Button>(form, "btnPrintOlaviatInc").PerformClick();
+                    // Drag loose card 1 onto the folder: ItemDrag always moves a loose card.
+                    TreeNode folderNode = tree.Nodes[0].Nodes[0];
+                    folderNode.Expand();
+                    ((ucOutputViewReport)tree.Parent).DragedType_CopyOrMove = "move";
+                    typeof(ucOutputViewReport).GetMethod("LastWorkForDragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(tree.Parent, new object[] { tree.Nodes[1], folderNode, 1 });
+                    Assert.Equal(new[] { "2 -- sum two", "3 -- sum three", "1 -- sum one" }, Texts(folderNode.Nodes));
+                    tree.SelectedNode = folderNode.Nodes[2];
+                    Find<Button>(form, "btnPrintOlaviatInc").PerformClick();
+                    tree.SelectedNode = folderNode.Nodes[2];
+                    Find<Button>(form, "btnDeleteNode").PerformClick();
+                    form.Close();
+                }
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    TreeView tree = Find<TreeView>(form, "treeView_Print");
+                    Assert.Equal(new[] { main.CurentBank, "3 -- sum three", "2 -- sum two" }, Texts(tree.Nodes));
+                    tree.Nodes[0].Nodes[0].Expand();
+                    Assert.Equal(new[] { "2 -- sum two", "1 -- sum one" }, Texts(tree.Nodes[0].Nodes[0].Nodes));
+                    Assert.Equal(5L, new cl_PrintNodes().GetCount(""));
+                }
+            }
+        }
+    }
+}
