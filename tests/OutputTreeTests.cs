@@ -92,5 +92,58 @@ namespace Fish.Tests
                 }
             }
         }
+    
+        /// <summary>A folder holding cards 1 and 2, made as the folder and add buttons make it.</summary>
+        private static void FolderWithCardsOneAndTwo(Form1 main)
+        {
+            var folder = new frm_New(-11, 0, "", "", 0, 0);
+            folder.Show();
+            folder.txtNew.Text = "Folder A";
+            Find<Button>(folder, "btn_OK").PerformClick();
+            using (frm_NodeProperties form = OpenOutput(main))
+            {
+                TreeView tree = Find<TreeView>(form, "treeView_Print");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Find<TextBox>(form, "txtFishNumber").Text = "1+2";
+                Find<Button>(form, "btnAddFish").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void NodeSettingsAreSavedAndShownAgainWhenTheNodeIsChosen()
+        {
+            using (Form1 main = BankWithThreeCards())
+            {
+                FolderWithCardsOneAndTwo(main);
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    TreeView tree = Find<TreeView>(form, "treeView_Print");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                    // Show the text with its label and the summary without one, the summary first.
+                    form.dgvItems["ShowProp", 0].Value = true;
+                    form.dgvItems["ShowLable", 0].Value = true;
+                    form.dgvItems["ShowProp", 3].Value = true;
+                    form.dgvItems.Rows[3].Selected = true;
+                    for (int i = 0; i < 3; i++) Find<Button>(form, "btnUp").PerformClick();
+                    Find<RadioButton>(form, "radiobtnFishCurent").Checked = true;
+                    form.txtFontFish.Font = new System.Drawing.Font(form.txtFontFish.Font.FontFamily, 11);
+                    Find<Button>(form, "btnSave").PerformClick();
+                }
+                var item = new cl_PrintNodesPropertiseItem();
+                item.Fetch(item.GetList(" where PrintNode = 1 "), 0);
+                Assert.Equal(new byte[] { 1, 1, 1, 1, 0, 0, 0 }, new[] { item.EmalMoshakhasat, item.ShowMatn, item.ShowMatnLable, item.ShowKho, item.ShowKhoLable, item.ShowKhoOla, item.ShowTar });
+                var font = new cl_PrintNodesPropertise();
+                font.Fetch(font.GetList(" where PrintNode = 1 AND FishOrFolder = 1 "), 0);
+                Assert.Equal(11f, font.FontSize);
+
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    TreeView tree = Find<TreeView>(form, "treeView_Print");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                    Assert.False(Convert.ToBoolean(form.dgvItems["ShowLable", 0].Value));
+                    Assert.True(Convert.ToBoolean(form.dgvItems["ShowLable", 1].Value));
+                }
+            }
+        }
     }
 }

@@ -439,17 +439,6 @@ namespace WeldaBex
                     ChBoSelectAllLable.Checked = false;
                 }
             }
-            else
-            {
-                // If any label flag was stored as 1, both select-all boxes are checked. Checking
-                // them raises CheckedChanged, which sets every row's value.
-                if (isLablesChecked)
-                {
-                    ChBoSelectAllLable.Checked = true;
-                    chBoSelectAllProp.Checked = true;
-                    isLablesChecked = false;
-                }
-            }
 
             cl_PrintNodesPropertise FishProp = new cl_PrintNodesPropertise();
             _ds = FishProp.GetList(" where PrintNode = " + this.PrintNodeID + " AND FishOrFolder = 1 ");

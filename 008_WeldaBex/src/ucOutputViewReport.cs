@@ -765,10 +765,10 @@ namespace WeldaBex
                     // Property rows keyed by this folder's id are removed too; those keyed by its
                     // descendants are not touched here.
                     cl_PrintNodesPropertise ob_PrintNodesPropertise = new cl_PrintNodesPropertise();
-                    ob_PrintNodesPropertise.deletebywhere(" where PrintNode = " + SourceId);
+                    ob_PrintNodesPropertise.deletebywhere(" PrintNode = " + SourceId);
 
                     cl_PrintNodesPropertiseItem ob_PrintNodesPropertiseItem = new cl_PrintNodesPropertiseItem();
-                    ob_PrintNodesPropertiseItem.deletebywhere(" where PrintNode = " + SourceId);
+                    ob_PrintNodesPropertiseItem.deletebywhere(" PrintNode = " + SourceId);
 
                     break;
 
