@@ -145,5 +145,38 @@ namespace Fish.Tests
                 }
             }
         }
+    
+        [Fact]
+        public void PrintFormatSettingsAreStoredAndTheNextPrintUsesThem()
+        {
+            using (Form1 main = BankWithThreeCards())
+            {
+                FolderWithCardsOneAndTwo(main);
+                using (var format = new frmPrintFormat(2))
+                {
+                    format.Show();
+                    Assert.Equal("ذخیره", Find<Button>(format, "btn_OK").Text);
+                    Find<ComboBox>(format, "cmbPage").SelectedItem = "A5";
+                    Find<Button>(format, "btnDeSelectAll").PerformClick();
+                    Find<CheckBox>(format, "cheboMatn").Checked = true;
+                    Find<CheckBox>(format, "cheboFishID").Checked = true;
+                    Find<CheckBox>(format, "cheboAdamNemayesh").Checked = true;
+                    Find<Button>(format, "btn_OK").PerformClick();
+                }
+                cl_PrintProperties stored = BaseClass.GetPrintProperties();
+                Assert.Equal("A5", stored.PrintPaper);
+                Assert.True(stored.Matn && stored.FishNumber && stored.DontShowForm && !stored.Mozu);
+
+                // With the settings window turned off the next print goes straight to the A5 brief report.
+                using (frm_NodeProperties form = OpenOutput(main))
+                {
+                    Assert.True(((ucOutputViewReport)Find<TreeView>(form, "treeView_Print").Parent).CreatePrint());
+                    Form21_PrintForm print = Application.OpenForms.OfType<Form21_PrintForm>().Single();
+                    var viewer = (CrystalDecisions.Windows.Forms.CrystalReportViewer)print.Controls[0];
+                    Assert.IsType<WeldaBex.CR_Reports.CR_Mokhtasar5_6>(viewer.ReportSource);
+                    print.Close();
+                }
+            }
+        }
     }
 }

@@ -40,6 +40,7 @@ namespace WeldaBex
             this.TSMIPictureEditor = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIReadOnly = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIPrintFormat = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPassword = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIHelpMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -132,7 +133,7 @@ namespace WeldaBex
             this.TSMITools.Text = "ابزار";
             this.TSMITools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItem_clipbord, this.TSMI_ClipToNew, this.TSMIClipPicture, this.TSMIPictureEditor,
-            this.TSMIPrint, this.TSMIReadOnly, this.TSMIPassword});
+            this.TSMIPrint, this.TSMIPrintFormat, this.TSMIReadOnly, this.TSMIPassword});
             this.ToolStripMenuItem_clipbord.Text = "کپی از حافظه در فیش جاری";
             this.ToolStripMenuItem_clipbord.Click += new System.EventHandler(this.ToolStripMenuItem_clipbord_Click);
             this.TSMI_ClipToNew.Text = "کپی از حافظه در فیش جدید";
@@ -143,6 +144,8 @@ namespace WeldaBex
             this.TSMIPictureEditor.Click += new System.EventHandler(this.TSMIPictureEditor_Click);
             this.TSMIPrint.Text = "چاپ و خروجی";
             this.TSMIPrint.Click += new System.EventHandler(this.TSMIPrint_Click);
+            this.TSMIPrintFormat.Text = "تنظیمات چاپ";
+            this.TSMIPrintFormat.Click += new System.EventHandler(this.TSMIPrintFormat_Click);
             this.TSMIReadOnly.Text = "ساخت نسخه فقط خواندنی";
             this.TSMIReadOnly.Click += new System.EventHandler(this.TSMIReadOnly_Click);
             this.TSMIPassword.Text = "رمز عبور";
@@ -328,7 +331,7 @@ namespace WeldaBex
         private System.Windows.Forms.ToolStripMenuItem TSMIFile, TSMINewFish, TSMICloseFish, TSMIExit;
         private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMIDomain, TSMIEdit;
         private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan;
-        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword;
+        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIPrintFormat, TSMIReadOnly, TSMIPassword;
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;
         internal System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_clipbord;
         internal System.Windows.Forms.ToolStripMenuItem TSMI_ClipToNew;

@@ -899,6 +899,7 @@ namespace WeldaBex
 
         private void TSMIMakan_Click(object sender, EventArgs e) { new frm_Makan(1, -1, "").ShowDialog(this); }
         private void TSMIPrint_Click(object sender, EventArgs e) { new frm_NodeProperties(CurentBank).ShowDialog(this); }
+        private void TSMIPrintFormat_Click(object sender, EventArgs e) { new frmPrintFormat(2).ShowDialog(this); }
 
         /// <summary>Opens the password form with the stored "open without password" choice.</summary>
         private void TSMIPassword_Click(object sender, EventArgs e)
