@@ -178,5 +178,41 @@ namespace Fish.Tests
                 }
             }
         }
+    
+        [Fact]
+        public void ReadOnlyCopyOfOneGroupTakesItsCardsSavedByTheProgramAndMakesTheSoundFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ro" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            UpdaterTests.Bounded(() =>
+            {
+                using (Form1 main = BankWithThreeCards())
+                using (var form = new FormMakeReadOnly(main))
+                {
+                    new cl_TGrupe { NaGrupe = "group" }.insert();
+                    long group = new cl_TGrupe().GetMaxID();
+                    foreach (long fid in new long[] { 1, 3 })
+                        new cl_TMIdelGrupe { IDGrupe = group, FID = fid }.insert();
+                    form.Show();
+                    form.RBGrup.Checked = true;
+                    // ButOK_Click's steps: its template path is the host program's folder, which under the test runner is not ours.
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty_database", "fish1_RO.mdb"), Path.Combine(dir, "bank1_RO.mdb"));
+                    form.oleDbConnection2_WriteOutPut.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(dir, "bank1_RO.mdb");
+                    form.oleDbDataAdapter1.SelectCommand.CommandText = "SELECT * FROM searchstatment WHERE (IDGrupe = ?) ORDER BY FID";
+                    form.oleDbDataAdapter1.SelectCommand.Parameters.AddWithValue("IDGrupe", group);
+                    form.oleDbDataAdapter1.Fill(form.dataSetOutPutSetup1);
+                    form.OleDBDA_TFish.Fill(form.dsGeneral1.TFish);
+                    form.OleDBDA_TGroup.Fill(form.dsGeneral1.TGrupe);
+                    form.OleDBDA_TMidelGrupe.Fill(form.dsGeneral1.TMIdelGrupe);
+                    typeof(FormMakeReadOnly).GetMethod("SendOutPutDatabase", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { Path.Combine(dir, "bank1_RO.mdb"), "" });
+                    form.OleDBDA_Out_TFish.Update(form.dsGeneralOut1.TFish);
+                }
+            });
+            string copy = Path.Combine(dir, "bank1_RO.mdb");
+            var cards = BaseClass.ExecuteDataset("select KHolFish from TFish order by FID", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + copy).Tables[0];
+            Assert.Equal(new[] { "sum one", "sum three" }, cards.Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray());
+            Assert.True(Directory.Exists(copy + "_Sound"));
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace Fish.Tests
         }
 
         // The updater answers failures with a message box; a run that does not end in time failed.
-        static void Bounded(Action body)
+        internal static void Bounded(Action body)
         {
             Exception error = null;
             var t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } }) { IsBackground = true };
