@@ -110,7 +110,7 @@ namespace Fish.Tests
         }
 
         [Fact]
-        public void NodeSettingsAreSavedAndShownAgainWhenTheNodeIsChosen()
+        public void NodeSettingsAreSavedShownAgainAndUsedByTheWordExport()
         {
             using (Form1 main = BankWithThreeCards())
             {
@@ -142,6 +142,14 @@ namespace Fish.Tests
                     tree.SelectedNode = tree.Nodes[0].Nodes[0];
                     Assert.False(Convert.ToBoolean(form.dgvItems["ShowLable", 0].Value));
                     Assert.True(Convert.ToBoolean(form.dgvItems["ShowLable", 1].Value));
+                    // The Word export (the output window's Word button) prints the chosen fields in their order.
+                    string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
+                    Directory.CreateDirectory(dir);
+                    new WordOperation().SaveFile(dir, "out.doc", tree.SelectedNode, form);
+                    var doc = new RichTextBox { Rtf = File.ReadAllText(Path.Combine(dir, "out.doc")) };
+                    string[] lines = doc.Text.Split('\n').Select(l => l.Trim()).Where(l => l != "").ToArray();
+                    // Mono's RTF writer garbles the Persian label "متن : "; its colon stays.
+                    Assert.Equal(new[] { "sum one", ":", "text one", "sum two", ":", "text two" }, lines.Select(l => l.EndsWith(":") ? ":" : l).ToArray());
                 }
             }
         }

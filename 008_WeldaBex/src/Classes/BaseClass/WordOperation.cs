@@ -1281,7 +1281,8 @@ namespace WeldaBex.Classes.BaseClass
             // rather than plain text.
             tempRichTextBox.Rtf = TempMatn.Rtf;
 
-            tempRichTextBox.SelectAll();
+            // Selecting by length: Mono's SelectAll selects nothing right after Rtf is set.
+            tempRichTextBox.Select(0, tempRichTextBox.TextLength);
             tempRichTextBox.Copy();
             // This is checked so that an empty string does not paste whatever was last left on the
             // clipboard.
