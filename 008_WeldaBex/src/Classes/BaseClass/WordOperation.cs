@@ -1281,7 +1281,7 @@ namespace WeldaBex.Classes.BaseClass
             // rather than plain text.
             tempRichTextBox.Rtf = TempMatn.Rtf;
 
-            // Selecting by length: Mono's SelectAll selects nothing right after Rtf is set.
+            // Select rather than SelectAll: after Rtf is set, Mono's SelectAll selects nothing.
             tempRichTextBox.Select(0, tempRichTextBox.TextLength);
             tempRichTextBox.Copy();
             // This is checked so that an empty string does not paste whatever was last left on the
