@@ -133,7 +133,7 @@ namespace WeldaBex
             this.TSMITools.Text = "ابزار";
             this.TSMITools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItem_clipbord, this.TSMI_ClipToNew, this.TSMIClipPicture, this.TSMIPictureEditor,
-            this.TSMIPrint, this.TSMIPrintFormat, this.TSMIReadOnly, this.TSMIPassword});
+            this.TSMIPrint, this.TSMIReadOnly, this.TSMIPassword});
             this.ToolStripMenuItem_clipbord.Text = "کپی از حافظه در فیش جاری";
             this.ToolStripMenuItem_clipbord.Click += new System.EventHandler(this.ToolStripMenuItem_clipbord_Click);
             this.TSMI_ClipToNew.Text = "کپی از حافظه در فیش جدید";
@@ -144,6 +144,7 @@ namespace WeldaBex
             this.TSMIPictureEditor.Click += new System.EventHandler(this.TSMIPictureEditor_Click);
             this.TSMIPrint.Text = "چاپ و خروجی";
             this.TSMIPrint.Click += new System.EventHandler(this.TSMIPrint_Click);
+            this.TSMITools.DropDownItems.Insert(5, this.TSMIPrintFormat);
             this.TSMIPrintFormat.Text = "تنظیمات چاپ";
             this.TSMIPrintFormat.Click += new System.EventHandler(this.TSMIPrintFormat_Click);
             this.TSMIReadOnly.Text = "ساخت نسخه فقط خواندنی";
@@ -331,10 +332,11 @@ namespace WeldaBex
         private System.Windows.Forms.ToolStripMenuItem TSMIFile, TSMINewFish, TSMICloseFish, TSMIExit;
         private System.Windows.Forms.ToolStripMenuItem TSMIFishes, TSMIView, TSMISearch, TSMIDomain, TSMIEdit;
         private System.Windows.Forms.ToolStripMenuItem TSMINew, TSMINewGroup, TSMINewGhaleb, TSMINewMokhatab, TSMINewMonasebat, TSMIMakan;
-        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIPrintFormat, TSMIReadOnly, TSMIPassword;
+        private System.Windows.Forms.ToolStripMenuItem TSMITools, TSMIClipPicture, TSMIPictureEditor, TSMIPrint, TSMIReadOnly, TSMIPassword;
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;
         internal System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_clipbord;
         internal System.Windows.Forms.ToolStripMenuItem TSMI_ClipToNew;
+        private System.Windows.Forms.ToolStripMenuItem TSMIPrintFormat;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Matn;
         internal System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1_ClipBord;
         internal System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1_copyNewFish;
