@@ -42,6 +42,7 @@ namespace WeldaBex
             this.TSMIPictureEditor = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIReadOnly = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMIPrintFormat = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIPassword = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIBackup = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMIHelpMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -151,6 +152,9 @@ namespace WeldaBex
             this.TSMIPictureEditor.Click += new System.EventHandler(this.TSMIPictureEditor_Click);
             this.TSMIPrint.Text = "چاپ و خروجی";
             this.TSMIPrint.Click += new System.EventHandler(this.TSMIPrint_Click);
+            this.TSMITools.DropDownItems.Insert(5, this.TSMIPrintFormat);
+            this.TSMIPrintFormat.Text = "تنظیمات چاپ";
+            this.TSMIPrintFormat.Click += new System.EventHandler(this.TSMIPrintFormat_Click);
             this.TSMIReadOnly.Text = "ساخت نسخه فقط خواندنی";
             this.TSMIReadOnly.Click += new System.EventHandler(this.TSMIReadOnly_Click);
             this.TSMIPassword.Text = "رمز عبور";
@@ -343,6 +347,7 @@ namespace WeldaBex
         private System.Windows.Forms.ToolStripMenuItem TSMIHelpMenu, TSMIHelp, TSMIContactUs;
         internal System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_clipbord;
         internal System.Windows.Forms.ToolStripMenuItem TSMI_ClipToNew;
+        private System.Windows.Forms.ToolStripMenuItem TSMIPrintFormat;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Matn;
         internal System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1_ClipBord;
         internal System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1_copyNewFish;

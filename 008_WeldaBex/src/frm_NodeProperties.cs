@@ -442,17 +442,6 @@ namespace WeldaBex
                     ChBoSelectAllLable.Checked = false;
                 }
             }
-            else
-            {
-                // If any label flag was stored as 1, both select-all boxes are checked. Checking
-                // them raises CheckedChanged, which sets every row's value.
-                if (isLablesChecked)
-                {
-                    ChBoSelectAllLable.Checked = true;
-                    chBoSelectAllProp.Checked = true;
-                    isLablesChecked = false;
-                }
-            }
 
             cl_PrintNodesPropertise FishProp = new cl_PrintNodesPropertise();
             _ds = FishProp.GetList(" where PrintNode = " + this.PrintNodeID + " AND FishOrFolder = 1 ");
@@ -600,11 +589,11 @@ namespace WeldaBex
 
         #region Event
         /// <summary>
-        /// All icons on the embedded report control are hidden while it is used inside this dialog.
+        /// The embedded report control keeps its icons: this dialog is where the output tree is built.
         /// </summary>
         private void frm_NodeProperties_Load(object sender, EventArgs e)
         {
-            ucOutputViewReport1.SetAllIconVisible(false, false, false, false, false);
+            ucOutputViewReport1.SetAllIconVisible(true, true, true, true, true);
         }
 
         /// <summary>
