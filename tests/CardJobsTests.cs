@@ -50,11 +50,12 @@ namespace Fish.Tests
         /// <summary>Runs a step that asks a yes/no question and answers yes.</summary>
         private static void AnswerYes(Action step)
         {
+            var before = new System.Collections.ArrayList(Application.OpenForms);
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm")
+                    if (f.GetType().Name == "MessageBoxForm" && !before.Contains(f))
                     {
                         timer.Stop();
                         f.GetType().GetMethod("YesClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });

@@ -44,10 +44,12 @@ namespace Fish.Tests
         /// </summary>
         private void Run(frm_NodeProperties output, string button, string fileName, Action<Form> settings = null)
         {
+            // Forms left open by earlier tests (on other threads) are not this job's.
+            List<Form> old = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !dialogs.Contains(f));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !dialogs.Contains(f) && !old.Contains(f));
                 if (dialog == null) return;
                 dialogs.Add(dialog);
                 foreach (ComboBox name in dialog.Controls.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown))
