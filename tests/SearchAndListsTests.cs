@@ -17,15 +17,6 @@ namespace Fish.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static Form1 OpenShippedBank()
-        {
-            MainWindowTests.UseShippedDatabases();
-            var main = new Form1(null);
-            main.InLoad = true;
-            main.AllLoadWork();
-            return main;
-        }
-
         private static long SaveCard(string Kholaseh, string Matn, byte SaveType)
         {
             var card = new cl_TFish { KHolFish = Kholaseh, MaFish = Matn, MaFishText = Matn, SaveType = SaveType };
@@ -36,17 +27,6 @@ namespace Fish.Tests
         private static void Click(object form, string handler)
         {
             form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        /// <summary>Runs a step on its own thread so that a message box fails the test instead of hanging it.</summary>
-        private static void Bounded(Action body)
-        {
-            Exception error = null;
-            var t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } }) { IsBackground = true };
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "the step did not finish (a message box?)");
-            if (error != null) throw new Exception("step failed", error);
         }
 
         private static T Get<T>(object form, string name)
@@ -95,9 +75,9 @@ namespace Fish.Tests
         [Fact]
         public void SearchByGroupAndIncompleteListsThoseCardsInTheResultsTab()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     long a = SaveCard("الف", "متن", 1), b = SaveCard("ب", "متن", 2);
                     SaveCard("ج", "متن", 1);
@@ -129,9 +109,9 @@ namespace Fish.Tests
         [Fact]
         public void TextSearchFindsTheWordsInTheChosenFieldsOnly()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     long a = SaveCard("گلستان", "باب اول", 2), b = SaveCard("بوستان", "گلستان سعدی", 1);
                     SaveCard("دیوان", "غزل", 2);
@@ -169,9 +149,9 @@ namespace Fish.Tests
         [Fact]
         public void EditRenamesAndDeletesATopicAndAGroupAndTheTreesFollow()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     long fid = SaveCard("الف", "متن", 2);
                     Assert.Equal("", new cl_TNemayeh { Title = "اخلاق", PID = 0, Sath = 1 }.insert());
@@ -212,9 +192,9 @@ namespace Fish.Tests
         [Fact]
         public void NewTopicGoesUnderTheChosenTreeTopicAndRefusesASiblingOfTheSameName()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     main.Show();
                     Driving<frm_New>(() => Click(main, "TSMINewMozu_Click"), f => { f.txtNew.Text = "فقه"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
@@ -238,9 +218,9 @@ namespace Fish.Tests
         [Fact]
         public void NewAudienceFromTheMenuIsListedInItsTreeOnce()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     main.Show();
                     var item = Get<ToolStripMenuItem>(main, "TSMINewMokhatab");
@@ -255,9 +235,9 @@ namespace Fish.Tests
         [Fact]
         public void PlacesAreAddedAndRenamedButNotToATakenName()
         {
-            Bounded(() =>
+            UpdaterTests.Bounded(() =>
             {
-                using (Form1 main = OpenShippedBank())
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
                 {
                     main.Show();
                     foreach (string name in new[] { "قم", "مشهد" })

@@ -51,15 +51,15 @@ namespace Fish.Tests
             return form;
         }
 
-        // The updater answers failures with a message box; a run that does not end in time failed.
+        // Runs a step on its own STA thread: a step stopped by a message box fails in time instead of hanging the run.
         internal static void Bounded(Action body)
         {
             Exception error = null;
             var t = new Thread(() => { try { body(); } catch (Exception e) { error = e; } }) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
-            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "the updater did not finish (a message box?)");
-            if (error != null) throw new Exception("updater step failed", error);
+            Assert.True(t.Join(TimeSpan.FromSeconds(60)), "the step did not finish (a message box?)");
+            if (error != null) throw new Exception("step failed", error);
         }
 
         [Fact]
