@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.IO;
 using System.Windows.Forms;
 using WeldaBex;
@@ -78,6 +81,35 @@ namespace Fish.Tests
                 Assert.Contains(dir + "\\DB\\bank2.mdb", Form1.FishPath);
                 Assert.Equal("بانک دوم", main.treeView_mozu.Nodes[0].Text);
             }
+        }
+
+        [Fact]
+        public void DialogsOfTheMenuAreDisposedWhenTheyClose()
+        {
+            UpdaterTests.Bounded(() =>
+            {
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+                {
+                    main.Show();
+                    var shown = new List<Form>();
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += delegate
+                    {
+                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (top == null || shown.Contains(top)) return;
+                        shown.Add(top);
+                        top.BeginInvoke((Action)top.Close);
+                    };
+                    timer.Start();
+                    foreach (string item in new[] { "TSMINewGroup", "TSMIMakan", "TSMIPrintFormat", "TSMIDomain", "TSMIHelp" })
+                        ((ToolStripMenuItem)typeof(Form1).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+                    timer.Dispose();
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Assert.Equal(5, shown.Count);
+                    Assert.All(shown, f => Assert.True(f.IsDisposed, f.GetType().Name));
+                }
+            });
         }
 
         [Fact]

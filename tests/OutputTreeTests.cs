@@ -140,8 +140,9 @@ namespace Fish.Tests
                 {
                     TreeView tree = Find<TreeView>(form, "treeView_Print");
                     tree.SelectedNode = tree.Nodes[0].Nodes[0];
-                    Assert.False(Convert.ToBoolean(form.dgvItems["ShowLable", 0].Value));
-                    Assert.True(Convert.ToBoolean(form.dgvItems["ShowLable", 1].Value));
+                    // Each stored tick shows as saved (the summary, now first, without its label).
+                    Assert.Equal(new object[] { true, false, true, true }, new[] { form.dgvItems["ShowProp", 0].FormattedValue, form.dgvItems["ShowLable", 0].FormattedValue,
+                        form.dgvItems["ShowProp", 1].FormattedValue, form.dgvItems["ShowLable", 1].FormattedValue });
                     // The Word export (the output window's Word button) prints the chosen fields in their order.
                     string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
                     Directory.CreateDirectory(dir);

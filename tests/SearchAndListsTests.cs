@@ -107,6 +107,25 @@ namespace Fish.Tests
         }
 
         [Fact]
+        public void ChoosingSearchFieldsEnablesTheSearchBoxAndChoosingNoneGreysIt()
+        {
+            UpdaterTests.Bounded(() =>
+            {
+                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
+                {
+                    Action scope = () => Click(main, "TSMIDomain_Click");
+                    Driving<frm_Domain>(scope, f => { Click(f, "btnDeSelectAll_Click"); f.DialogResult = DialogResult.OK; }, DialogResult.OK);
+                    Assert.False(main.textBox1_SearchStatment.Enabled);
+                    Assert.Equal(" .هیچ دامنه ای فعال نیست. لطفا دامنه مورد نظرتان را انتخاب کنید ", main.textBox1_SearchStatment.Text);
+
+                    Driving<frm_Domain>(scope, f => { f.cheBoMatn.Checked = true; f.DialogResult = DialogResult.OK; }, DialogResult.OK);
+                    Assert.True(main.textBox1_SearchStatment.Enabled);
+                    Assert.Equal("", main.textBox1_SearchStatment.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void TextSearchFindsTheWordsInTheChosenFieldsOnly()
         {
             UpdaterTests.Bounded(() =>

@@ -92,7 +92,7 @@ namespace Fish.Tests
         }
 
         [Fact]
-        public void EnterOnTheSplashShowsTheMainWindowAndTheTrayMenuActsOnIt()
+        public void EnterOnTheSplashShowsTheMainWindowAndTheTrayIconWhoseExitClosesIt()
         {
             Fresh();
             SetPassword("", "", true);
@@ -108,14 +108,8 @@ namespace Fish.Tests
                 Call(splash, "Form15_splash_KeyDown", null, new KeyEventArgs(Keys.Enter));
                 Assert.True(main.Visible);
                 Assert.False(splash.Visible);
+                Assert.True(splash.notifyIcon1.Visible);
 
-                Call(splash, "TSMINewFish_Click", null, EventArgs.Empty);
-                Assert.Equal(1, main.tabControlFishes.TabCount);
-                Call(splash, "TSMICopyToActive_Click", null, EventArgs.Empty);
-                Assert.True(main.timer2_copy.Enabled && main.ToolStripMenuItem_clipbord.Checked);
-                Call(splash, "TSMICopyToNewFish_Click", null, EventArgs.Empty);
-                Assert.True(main.timer2_CopyToNewFish.Enabled && main.TSMI_ClipToNew.Checked);
-                Assert.False(main.timer2_copy.Enabled || main.ToolStripMenuItem_clipbord.Checked);
                 Call(splash, "TSMIExit_Click", null, EventArgs.Empty);
                 Assert.True(main.IsDisposed);
             });

@@ -945,7 +945,7 @@ namespace WeldaBex
             // is set when line display is off or after an accept-all answer.
             if (OkCancelAll != "OKAll")
             {
-                ShowingClipingLine frm = new ShowingClipingLine(infImage.Picture, ref sat, ref ReturnMain);
+                using (ShowingClipingLine frm = new ShowingClipingLine(infImage.Picture, ref sat, ref ReturnMain))
                 frm.ShowDialog();
             }
             AddToProgress();

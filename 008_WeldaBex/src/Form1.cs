@@ -962,19 +962,28 @@ namespace WeldaBex
             fr4.FillAll(this);
         }
 
+        /// <summary>
+        /// Shows a dialog over this window and disposes it on the UI thread once it closes: left to
+        /// Mono's finalizer thread, taking it off its owner throws there and ends the program.
+        /// </summary>
+        private DialogResult ShowOwned(Form Dialog)
+        {
+            using (Dialog) return Dialog.ShowDialog(this);
+        }
+
         private void TSMIView_Click(object sender, EventArgs e) { ShowView(1); }
         private void TSMISearch_Click(object sender, EventArgs e) { ShowView(2); }
 
         /// <summary>Form19_Edit renames and deletes entries: the trees are read again after it.</summary>
         private void TSMIEdit_Click(object sender, EventArgs e)
         {
-            new Form19_Edit(this).ShowDialog(this);
+            ShowOwned(new Form19_Edit(this));
             FillTreeMozu();
             FillTreeGroup();
             FillTreeMokhatab();
             FillTreeMonasebat();
         }
-        private void TSMIReadOnly_Click(object sender, EventArgs e) { new FormMakeReadOnly(this).ShowDialog(this); }
+        private void TSMIReadOnly_Click(object sender, EventArgs e) { ShowOwned(new FormMakeReadOnly(this)); }
 
         private void TSMIDomain_Click(object sender, EventArgs e)
         {
@@ -984,14 +993,16 @@ namespace WeldaBex
             f.cheBoMokhatab.Checked = D7Mokhatab; f.cheBoMonasebat.Checked = D8Monasebat; f.cheBoGroup.Checked = D9Group;
             f.cheBoKholaseh.Checked = D10Kholaseh; f.cheBoGhaleb.Checked = D15Ghaleb;
             f.cheBoMozuAll.Checked = BaseClass.SearchOnvanAll == 1;
-            if (f.ShowDialog(this) != DialogResult.OK) return;
+            if (ShowOwned(f) != DialogResult.OK) return;
             SaveDomain(Enums.Config.OnvanKolli, f.cheBoMozuKolli); SaveDomain(Enums.Config.OnvanAm, f.cheBoMozuAm);
             SaveDomain(Enums.Config.OnvanKhas, f.cheBoMozuKhas); SaveDomain(Enums.Config.OnvanAll, f.cheBoMozuAll);
             SaveDomain(Enums.Config.MatnFish, f.cheBoMatn); SaveDomain(Enums.Config.BarFish, f.cheBoBardasht);
             SaveDomain(Enums.Config.TarFish, f.cheBoTarjomeh); SaveDomain(Enums.Config.Mokhatab, f.cheBoMokhatab);
             SaveDomain(Enums.Config.Monasebat, f.cheBoMonasebat); SaveDomain(Enums.Config.Group, f.cheBoGroup);
             SaveDomain(Enums.Config.Kholaseh, f.cheBoKholaseh); SaveDomain(Enums.Config.Ghaleb, f.cheBoGhaleb);
-            LoadRegistryWorkSe();
+            // The card window's FillForSearch reloads the fields and enables or greys the search box by them.
+            if (ViewOpen) frmView.FillForSearch();
+            else using (FrmViewManba v = new FrmViewManba(this, 2)) v.FillForSearch();
             comboBox1_search_stayment.SelectedItem = f.comTypeSearch.Text;
         }
 
@@ -1005,7 +1016,7 @@ namespace WeldaBex
         {
             ToolStripMenuItem m = (ToolStripMenuItem)sender;
             int Kind = Convert.ToInt32(m.Tag);
-            if (new frm_New(Kind, -1, m.Text, "", -1, 0).ShowDialog(this) != DialogResult.OK) return;
+            if (ShowOwned(new frm_New(Kind, -1, m.Text, "", -1, 0)) != DialogResult.OK) return;
             switch (Kind)
             {
                 case -4: FillTreeMonasebat(); break;
@@ -1032,12 +1043,12 @@ namespace WeldaBex
                 else Path = ";" + Path;
                 Path = p.NodeID + Path;
             }
-            if (new frm_New(Level, Parent, "موضوع جدید", Path, -1, 0).ShowDialog(this) != DialogResult.OK) return;
+            if (ShowOwned(new frm_New(Level, Parent, "موضوع جدید", Path, -1, 0)) != DialogResult.OK) return;
             FillTreeMozu();
             FillcmbMozuKolliEdit();
         }
 
-        private void TSMIMakan_Click(object sender, EventArgs e) { new frm_Makan(1, -1, "").ShowDialog(this); }
+        private void TSMIMakan_Click(object sender, EventArgs e) { ShowOwned(new frm_Makan(1, -1, "")); }
 
         /// <summary>Lists the places; choosing one opens frm_Makan to rename it.</summary>
         private void TSMIEditMakan_DropDownOpening(object sender, EventArgs e)
@@ -1047,11 +1058,11 @@ namespace WeldaBex
             {
                 long id = Convert.ToInt64(r["id"]);
                 string Name = r["NameMakan"].ToString();
-                TSMIEditMakan.DropDownItems.Add(Name, null, delegate { new frm_Makan(2, id, Name).ShowDialog(this); });
+                TSMIEditMakan.DropDownItems.Add(Name, null, delegate { ShowOwned(new frm_Makan(2, id, Name)); });
             }
         }
-        private void TSMIPrint_Click(object sender, EventArgs e) { new frm_NodeProperties(CurentBank).ShowDialog(this); }
-        private void TSMIPrintFormat_Click(object sender, EventArgs e) { new frmPrintFormat(2).ShowDialog(this); }
+        private void TSMIPrint_Click(object sender, EventArgs e) { ShowOwned(new frm_NodeProperties(CurentBank)); }
+        private void TSMIPrintFormat_Click(object sender, EventArgs e) { ShowOwned(new frmPrintFormat(2)); }
 
         /// <summary>Opens the password form with the stored "open without password" choice.</summary>
         private void TSMIPassword_Click(object sender, EventArgs e)
@@ -1064,7 +1075,7 @@ namespace WeldaBex
                 SetRtf(r, ds.Tables[0].Rows[0][0].ToString());
                 Che = r.Text.Trim();
             }
-            new FGetNewEditPassword(1, Che).ShowDialog(this);
+            ShowOwned(new FGetNewEditPassword(1, Che));
         }
 
         /// <summary>
@@ -1078,7 +1089,7 @@ namespace WeldaBex
             if (ds.Tables[0].Rows.Count == 0)
             {
                 CanOpenVar = false;
-                new FGetNewEditPassword(2, "false").ShowDialog();
+                using (FGetNewEditPassword p = new FGetNewEditPassword(2, "false")) p.ShowDialog();
                 return CanOpenVar;
             }
             if (RtfText(ds.Tables[0].Rows[0]["Writer"].ToString()) == "true")
@@ -1099,8 +1110,9 @@ namespace WeldaBex
             f.Controls.Add(t);
             f.Controls.Add(b);
             f.AcceptButton = b;
-            if (f.ShowDialog() != DialogResult.OK)
-                return false;
+            using (f)
+                if (f.ShowDialog() != DialogResult.OK)
+                    return false;
             // The typed password goes through RTF as FGetNewEditPassword stored it.
             RichTextBox r = new RichTextBox();
             r.Text = t.Text;
@@ -1162,17 +1174,20 @@ namespace WeldaBex
         }
 
         private void TSMIPictureEditor_Click(object sender, EventArgs e) { new PictureEditorForm(this).Show(this); }
-        private void TSMIContactUs_Click(object sender, EventArgs e) { new Forms.frmContactUs().ShowDialog(this); }
-        private void TSMIHelp_Click(object sender, EventArgs e) { new help().ShowDialog(this); }
+        private void TSMIContactUs_Click(object sender, EventArgs e) { ShowOwned(new Forms.frmContactUs()); }
+        private void TSMIHelp_Click(object sender, EventArgs e) { ShowOwned(new help()); }
         private void TSMIExit_Click(object sender, EventArgs e) { Close(); }
 
         /// <summary>
         /// The main window that the splash built ends the program (the hidden splash holds
-        /// Application.Run); one made elsewhere (BaseClass.AddFishToManba) does not.
+        /// Application.Run) and takes its tray icon away on this thread, not Mono's finalizer
+        /// thread; one made elsewhere (BaseClass.AddFishToManba) does not.
         /// </summary>
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (splash != null) Application.Exit();
+            if (splash == null) return;
+            splash.notifyIcon1.Dispose();
+            Application.Exit();
         }
         #endregion
     }

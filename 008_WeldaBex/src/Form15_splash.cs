@@ -147,11 +147,13 @@ namespace WeldaBex
                 // The first-view dialog opens only after the main window is shown, so it appears
                 // over it.
                 gg.Show();
+                // The tray icon's menu acts on the main window, so it shows from now on.
+                notifyIcon1.Visible = true;
                 //--------- showing frs tinfo -----------
                 bool s = Convert.ToBoolean(BaseClass.ISShowNokteRooz);
                 if (s)
                     {
-                    FrmFirstView fmfv = new FrmFirstView();
+                    using (FrmFirstView fmfv = new FrmFirstView())
                     fmfv.ShowDialog();
                     }
                 }

@@ -440,7 +440,7 @@ namespace WeldaBex
             cmbGhalebSearch.ValueMember = "id";
 
         }
-        private void FillForSearch()
+        internal void FillForSearch()
         {
             FillSearchCombo();
             frm1.LoadRegistryWorkSe();

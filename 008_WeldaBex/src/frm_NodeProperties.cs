@@ -419,6 +419,11 @@ namespace WeldaBex
                 }
             }
 
+            // Mono's check-box cells draw and toggle only bool values, so the stored bytes go in as bools.
+            foreach (DataGridViewRow Row in dgvItems.Rows)
+                foreach (string Column in new[] { "ShowProp", "ShowLable" })
+                    Row.Cells[Column].Value = Convert.ToBoolean(Row.Cells[Column].Value);
+
             // Rows are shown in the stored order. For example, if text has order 3 and summary has
             // order 0, summary is listed first.
             dgvItems.Sort(dgvItems.Columns["PropOlaviat"], System.ComponentModel.ListSortDirection.Ascending);

@@ -1021,7 +1021,7 @@ namespace WeldaBex
                     ssfrm.ID = ob_NodeProperties.NodeID;
                     ssfrm.dsFishid = ds;
                     ssfrm.DBName = Classes.BaseClass.BaseClass.DbNameEnglish;
-                    ssfrm.ShowDialog();
+                    using (ssfrm) ssfrm.ShowDialog();
                     return true;
                 }
             }
@@ -1071,7 +1071,7 @@ namespace WeldaBex
 
                 frm_SendToXMLItems SendToXMLItemsFrm = new frm_SendToXMLItems();
 
-                if (SendToXMLItemsFrm.ShowDialog() == DialogResult.Cancel) return false;
+                using (SendToXMLItemsFrm) if (SendToXMLItemsFrm.ShowDialog() == DialogResult.Cancel) return false;
 
 
                 SaveFileDialog sfd = new SaveFileDialog();
@@ -1148,7 +1148,7 @@ namespace WeldaBex
             cl_PrintProperties ob_PrintProperties = Classes.BaseClass.BaseClass.GetPrintProperties();
             if (!ob_PrintProperties.DontShowForm)
             {
-                frmPrintFormat frm = new frmPrintFormat(1);
+                using (frmPrintFormat frm = new frmPrintFormat(1))
                 if (frm.ShowDialog() == DialogResult.Cancel) return false;
             }
            
@@ -2093,7 +2093,7 @@ namespace WeldaBex
                 case (int)NodeTypes.rootPrint:
                     string Path = Classes.BaseClass.BaseClass.GetParentPathPrint(trNoPrint);
                     frm_New Newfrm = new frm_New((int)NodeTypes.PrintFolder3, 0, " نام زیرشاخه را وارد کنید ", Path, 0, 0);
-                    if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
+                    using (Newfrm) if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
 
                     TreeNode trNew = new TreeNode(Newfrm.txtNew.Text.Trim());
                     cl_NodeProperties ob_NodeProperties2 = new cl_NodeProperties();
@@ -2111,7 +2111,7 @@ namespace WeldaBex
                 case (int)NodeTypes.PrintItem3:
                     Path = Classes.BaseClass.BaseClass.GetParentPathPrint(trNoPrint);
                     Newfrm = new frm_New((int)NodeTypes.PrintFolder3, 0, " نام زیرشاخه را وارد کنید ", Path, 0, 0);
-                    if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
+                    using (Newfrm) if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
 
                     trNew = new TreeNode(Newfrm.txtNew.Text.Trim());
                     ob_NodeProperties2 = new cl_NodeProperties();
@@ -2129,7 +2129,7 @@ namespace WeldaBex
                 case (int)NodeTypes.PrintFolder3:
                     Path = Classes.BaseClass.BaseClass.GetParentPathPrint(trNoPrint);
                     Newfrm = new frm_New((int)NodeTypes.PrintFolder3, ob_NodeProperties.NodeID, " نام زیرشاخه را وارد کنید ", Path, 0, 0);
-                    if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
+                    using (Newfrm) if (Newfrm.ShowDialog() == DialogResult.Cancel) return;
 
                     trNew = new TreeNode(Newfrm.txtNew.Text.Trim());
                     ob_NodeProperties2 = new cl_NodeProperties();
