@@ -55,7 +55,7 @@ namespace Fish.Tests
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && !before.Contains(f))
+                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired && !before.Contains(f))
                     {
                         timer.Stop();
                         f.GetType().GetMethod("YesClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });

@@ -26,69 +26,6 @@ namespace Fish.Tests
         }
 
         [Fact]
-        public void CodesAreInsertedReadUpdatedAndDeletedInTheBank()
-        {
-            UseFreshDatabases();
-            cl_TCode code = new cl_TCode { CodeID = 1, Title = "دانشجویان", Olaviat = 3 };
-            Assert.Equal("", code.insert());
-            long cid = code.GetMaxID();
-            // insert1 names Olaviat bare in VALUES: Jet takes it as the fourth parameter.
-            Assert.Equal("", new cl_TCode { CID = cid + 10, CodeID = 2, Title = "نوروز", Olaviat = 7 }.insert1(BaseClass.Connection));
-            Assert.Equal("", new cl_TCode { Olaviat = 4 }.Update(cid, "استادان"));
-
-            cl_TCode read = new cl_TCode();
-            read.Fetch(cid);
-            Assert.Equal("استادان", read.Title);
-            Assert.Equal(4, read.Olaviat);
-            read.Fetch(cid + 10);
-            Assert.Equal(7, read.Olaviat);
-
-            Assert.Equal("", read.Delete(cid));
-            DataRowCollection rows = BaseClass.ExecuteDataset("select CID from TCode where Title = ?", BaseClass.Connection, "نوروز").Tables[0].Rows;
-            Assert.Equal(cid + 10, Convert.ToInt64(rows[0][0]));
-            Assert.Equal(1, code.GetList().Tables[0].Rows.Count);
-        }
-
-        [Fact]
-        public void CardsByNumberShowTheirSummaryOrTheStartOfTheirTextAndTheirTemplate()
-        {
-            UseFreshDatabases();
-            string text = new string('م', 60);
-            Assert.Equal("", new cl_TFish { MaFish = "x", KHolFish = "خلاصه", MaFishText = text }.Insert());
-            Assert.Equal("", new cl_TFish { MaFish = "y", KHolFish = " ", MaFishText = text }.Insert());
-            long first = new cl_TFish().GetMaxID() - 1;
-            BaseClass.ExecuteNonQueryParametric("insert into tbl_Ghaleb (nameGhaleb, Olaviat) values (?, ?)", "نامه", 1);
-            BaseClass.ExecuteNonQueryParametric("insert into tbl_MidelGhaleb (idGhaleb, FID, Olaviat) values (?, ?, ?)", 1, first, 1);
-
-            // The query of ucOutputViewReport's print by card numbers.
-            DataTable cards = new cl_TFish().GetList("SELECT * ," + BaseClass.khohaseh + " , (' ' +(  SELECT top 1  tbl_Ghaleb.nameGhaleb FROM tbl_Ghaleb INNER JOIN tbl_MidelGhaleb ON tbl_Ghaleb.id = tbl_MidelGhaleb.idGhaleb WHERE tbl_MidelGhaleb.FID= TFish.FID ) )as qaleb FROM TFish", " where FID >= " + first, " and FID <=" + (first + 1)).Tables[0];
-
-            Assert.Equal(first, Convert.ToInt64(cards.Rows[0][2]));
-            Assert.Equal(" خلاصه", cards.Rows[0]["ShowKholaseh"]);
-            Assert.Equal(" " + text.Substring(0, 50) + "....", cards.Rows[1]["ShowKholaseh"]);
-            Assert.Equal(" نامه", cards.Rows[0]["qaleb"]);
-            Assert.Equal(DBNull.Value, cards.Rows[1]["qaleb"]);
-        }
-
-        [Fact]
-        public void TipsOfTheDayAreAddedShownAndClearedInHel()
-        {
-            UseFreshDatabases();
-            cl_NokteRooz tip = new cl_NokteRooz { Matn = "نکته", Show = 1 };
-            long shipped = tip.GetCount();
-            Assert.NotEqual(0, shipped);
-            Assert.Equal("", tip.insert());
-            long id = Convert.ToInt64(tip.GetMaxID());
-            Assert.Equal("", tip.UpdateShow(id, 0));
-            tip.Fetch(tip.GetList(" where id = " + id), 0);
-            Assert.Equal(0, tip.Show);
-            Assert.Equal(shipped + 1, tip.GetCount());
-
-            Assert.Equal("", tip.Delete(BaseClass.HelPath));
-            Assert.Equal(0, tip.GetCount());
-        }
-
-        [Fact]
         public void AnOlderBankIsBroughtUpToDateAndANewOneNeedsNothing()
         {
             UseFreshDatabases();

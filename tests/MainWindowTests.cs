@@ -95,7 +95,7 @@ namespace Fish.Tests
                     var timer = new Timer { Interval = 100 };
                     timer.Tick += delegate
                     {
-                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible);
                         if (top == null || shown.Contains(top)) return;
                         shown.Add(top);
                         top.BeginInvoke((Action)top.Close);

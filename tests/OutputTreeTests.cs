@@ -180,7 +180,7 @@ namespace Fish.Tests
                 using (frm_NodeProperties form = OpenOutput(main))
                 {
                     Assert.True(((ucOutputViewReport)Find<TreeView>(form, "treeView_Print").Parent).CreatePrint());
-                    Form21_PrintForm print = Application.OpenForms.OfType<Form21_PrintForm>().Single();
+                    Form21_PrintForm print = Application.OpenForms.OfType<Form21_PrintForm>().Single(f => !f.InvokeRequired);
                     var viewer = (CrystalDecisions.Windows.Forms.CrystalReportViewer)print.Controls[0];
                     Assert.IsType<WeldaBex.CR_Reports.CR_Mokhtasar5_6>(viewer.ReportSource);
                     print.Close();

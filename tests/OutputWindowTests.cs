@@ -39,29 +39,38 @@ namespace Fish.Tests
         }
 
         /// <summary>
-        /// Clicks the window's button; a timer answers each dialog the job opens once with OK, typing
-        /// fileName into Mono's file dialog and first applying settings to the job's own dialog.
+        /// Clicks the window's button and answers the dialogs the job opens, named by their types in order (Mono's
+        /// file and folder dialogs are "DialogForm"): each is waited for on this thread and answered once with OK,
+        /// typing fileName into Mono's file dialog and first applying settings to the job's own dialog. A dialog
+        /// out of that order is closed unanswered, and the order is checked.
         /// </summary>
-        private void Run(frm_NodeProperties output, string button, string fileName, Action<Form> settings = null)
+        private void Run(frm_NodeProperties output, string button, string fileName, string[] expected, Action<Form> settings = null)
         {
-            // Forms left open by earlier tests (on other threads) are not this job's.
-            List<Form> old = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !dialogs.Contains(f) && !old.Contains(f));
+                // Dialogs of tests running beside this one are on other threads.
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && !dialogs.Contains(f));
                 if (dialog == null) return;
                 dialogs.Add(dialog);
-                foreach (ComboBox name in dialog.Controls.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown))
-                    name.Text = Path.Combine(dir, fileName);
-                if (settings != null) settings(dialog);
-                // Clicked after the tick returns: a dialog the click opens gets its own ticks.
-                IButtonControl ok = dialog.AcceptButton ?? (IButtonControl)dialog.Controls.Find("btn_OK", true)[0];
-                dialog.BeginInvoke((Action)ok.PerformClick);
+                if (dialogs.Count > expected.Length || dialog.GetType().Name != expected[dialogs.Count - 1])
+                {
+                    dialog.BeginInvoke((Action)dialog.Close);
+                    return;
+                }
+                // Answered from the message loop once the dialog has shown; a dialog the click opens gets its own ticks.
+                dialog.BeginInvoke((Action)delegate
+                {
+                    foreach (ComboBox name in dialog.Controls.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDown))
+                        name.Text = Path.Combine(dir, fileName);
+                    if (settings != null) settings(dialog);
+                    (dialog.AcceptButton ?? (IButtonControl)dialog.Controls.Find("btn_OK", true)[0]).PerformClick();
+                });
             };
             timer.Start();
             ((Button)output.Controls[button]).PerformClick();
             timer.Dispose();
+            Assert.Equal(expected, dialogs.Select(d => d.GetType().Name));
         }
 
         [Fact]
@@ -69,10 +78,9 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnPrint", "");
+                Run(OpenOutputWindow(main), "btnPrint", "", new[] { "frmPrintFormat" });
 
-                Assert.IsType<frmPrintFormat>(dialogs[0]);
-                var preview = Application.OpenForms.OfType<Form21_PrintForm>().Single();
+                var preview = Application.OpenForms.OfType<Form21_PrintForm>().Single(f => !f.InvokeRequired);
                 string shown = ((CrystalReportViewer)preview.Controls[0]).Controls[0].Text;
                 preview.Close();
                 Assert.Contains("card 0", shown);
@@ -85,7 +93,7 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnXml", "cards.xml");
+                Run(OpenOutputWindow(main), "btnXml", "cards.xml", new[] { "frm_SendToXMLItems", "DialogForm" });
 
                 string xml = File.ReadAllText(Path.Combine(dir, "cards.xml", "cards.xml"));
                 Assert.Contains("card 0", xml);
@@ -98,7 +106,7 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnPackage", "", dialog =>
+                Run(OpenOutputWindow(main), "btnPackage", "", new[] { "frmSendToPackItems", "DialogForm" }, dialog =>
                 {
                     if (dialog is frmSendToPackItems) ((frmSendToPackItems)dialog).folderBrowserDialog1.SelectedPath = dir;
                 });
@@ -114,7 +122,7 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnPrintWord", "cards.doc");
+                Run(OpenOutputWindow(main), "btnPrintWord", "cards.doc", new[] { "DialogForm" });
 
                 var saved = new RichTextBox { Rtf = File.ReadAllText(Path.Combine(dir, "cards.doc")) };
                 Assert.Contains("card 0", saved.Text);

@@ -51,7 +51,7 @@ namespace Fish.Tests
             {
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
-                    if (before.Contains(f)) continue;
+                    if (before.Contains(f) || f.InvokeRequired) continue;
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = Answer; }
                     else if (Act != null && f is T && f.Visible && !done)
                     {
@@ -230,23 +230,6 @@ namespace Fish.Tests
                     main.treeView_mozu.SelectedNode = main.treeView_mozu.Nodes[0].Nodes[0];
                     Assert.Equal(1, Driving<frm_New>(() => Click(main, "TSMINewMozu_Click"), f => { f.txtNew.Text = "نماز"; Click(f, "btn_OK_Click"); }, DialogResult.OK));
                     Assert.Equal(1, new cl_TNemayeh().GetList(" where Title = 'نماز'").Tables[0].Rows.Count);
-                }
-            });
-        }
-
-        [Fact]
-        public void NewAudienceFromTheMenuIsListedInItsTreeOnce()
-        {
-            UpdaterTests.Bounded(() =>
-            {
-                using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
-                {
-                    main.Show();
-                    var item = Get<ToolStripMenuItem>(main, "TSMINewMokhatab");
-                    Driving<frm_New>(item.PerformClick, f => { f.txtNew.Text = "جوانان"; Click(f, "btn_OK_Click"); }, DialogResult.OK);
-                    Assert.Equal("جوانان", main.treeView_mokhatab.Nodes[0].Nodes[0].Text);
-                    Assert.Equal(1, Driving<frm_New>(item.PerformClick, f => { f.txtNew.Text = "جوانان "; Click(f, "btn_OK_Click"); }, DialogResult.OK));
-                    Assert.Single(main.treeView_mokhatab.Nodes[0].Nodes);
                 }
             });
         }

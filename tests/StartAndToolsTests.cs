@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WeldaBex;
@@ -36,7 +37,7 @@ namespace Fish.Tests
             var t = new Timer { Interval = 100 };
             t.Tick += delegate
             {
-                Form top = Application.OpenForms.Count == 0 ? null : Application.OpenForms[Application.OpenForms.Count - 1];
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired);
                 if (top == null || !top.Modal || done.Contains(top)) return;
                 done.Add(top);
                 queue.Dequeue()(top);

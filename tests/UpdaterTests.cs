@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using UpdateNewVersionFish;
 using Xunit;
@@ -35,6 +36,48 @@ namespace Fish.Tests
             string o = p.StandardOutput.ReadToEnd().Trim();
             p.WaitForExit();
             return o;
+        }
+
+        // Writes a RAR 4 archive of stored (uncompressed) entries; a name ending in '\' is a folder.
+        static void WriteRar(string path, params string[] namesAndTexts)
+        {
+            var o = new MemoryStream();
+            o.Write(new byte[] { 0x52, 0x61, 0x72, 0x21, 0x1A, 0x07, 0x00 }, 0, 7);
+            Block(o, 0x73, 0, new byte[6]);
+            for (int i = 0; i < namesAndTexts.Length; i += 2)
+            {
+                bool dir = namesAndTexts[i].EndsWith("\\");
+                byte[] name = Encoding.ASCII.GetBytes(namesAndTexts[i].TrimEnd('\\'));
+                byte[] data = Encoding.UTF8.GetBytes(namesAndTexts[i + 1]);
+                var h = new BinaryWriter(new MemoryStream());
+                h.Write(data.Length); h.Write(data.Length); h.Write((byte)2); h.Write(Crc(data)); h.Write(0x5A210000);
+                h.Write((byte)29); h.Write((byte)0x30); h.Write((ushort)name.Length); h.Write(dir ? 0x10 : 0x20); h.Write(name);
+                Block(o, 0x74, (ushort)(0x8000 | (dir ? 0xE0 : 0)), ((MemoryStream)h.BaseStream).ToArray());
+                o.Write(data, 0, data.Length);
+            }
+            Block(o, 0x7B, 0x4000, new byte[0]);
+            File.WriteAllBytes(path, o.ToArray());
+        }
+
+        static void Block(Stream o, byte type, ushort flags, byte[] rest)
+        {
+            var b = new MemoryStream();
+            var w = new BinaryWriter(b);
+            w.Write(type); w.Write(flags); w.Write((ushort)(7 + rest.Length)); w.Write(rest);
+            byte[] body = b.ToArray();
+            o.Write(BitConverter.GetBytes((ushort)Crc(body)), 0, 2);
+            o.Write(body, 0, body.Length);
+        }
+
+        static uint Crc(byte[] d)
+        {
+            uint c = 0xFFFFFFFF;
+            foreach (byte x in d)
+            {
+                c ^= x;
+                for (int k = 0; k < 8; k++) c = (c >> 1) ^ (0xEDB88320 & (0 - (c & 1)));
+            }
+            return ~c;
         }
 
         // A program folder holding DB/hel.mdb (from DB/hel.sql) with the given version, and an updater pointed at it.
@@ -100,7 +143,7 @@ namespace Fish.Tests
             {
                 frmUpdate form = NewUpdater("4", out string folder);
                 string rar = Path.Combine(folder, "UpdateFish", "FishTabligh5.rar");
-                UnrarTests.WriteRar(rar, "docs\\new.txt", "fresh");
+                WriteRar(rar, "docs\\new.txt", "fresh");
                 typeof(frmUpdate).GetField("rarFileName", Any).SetValue(form, rar);
                 typeof(frmUpdate).GetField("FishVersion", Any).SetValue(form, new[] { "5" });
                 typeof(frmUpdate).GetMethod("OpenRarFile", Any).Invoke(form, new object[] { rar });

@@ -558,7 +558,7 @@ namespace WeldaBex
             if (Titel == "" || Titel == "بدون انتخاب")
                 return "موضوعی خالی است";
             cl_TNemayeh TNemayeh = new cl_TNemayeh();
-            if (TNemayeh.GetList(string.Format(" where Title= '{0}' and Sath={1} and PID={2} ", Titel.Replace("'", "''"), 2, MozuKolli)).Tables[0].Rows.Count == 0)
+            if (BaseClass.ExecuteDataset("select * from TNemayeh where Title = ? and Sath = 2 and PID = " + MozuKolli, BaseClass.Connection, Titel).Tables[0].Rows.Count == 0)
             {
                 TNemayeh.Title = Titel;
                 TNemayeh.PID = MozuKolli;
@@ -592,7 +592,8 @@ namespace WeldaBex
             cl_FishManaba Manba = new cl_FishManaba();
             if (Manba.Fetch(((cl_NodeProperties)Destination.Tag).NodeID) != "")
                 return -1;
-            if (Manba.GetCount(string.Format(" where FID = {0} and SoTitel = {1} and Pro1 = '{2}' and Pro2 = '{3}' ", FID, Manba.SoTitel, Manba.Pro1.Replace("'", "''"), Manba.Pro2.Replace("'", "''"))) != 0)
+            if (BaseClass.ExecuteDataset("select Id from tbl_FishManaba where FID = " + FID + " and SoTitel = " + Manba.SoTitel + " and Pro1 = ? and Pro2 = ?",
+                BaseClass.Connection, Manba.Pro1, Manba.Pro2).Tables[0].Rows.Count != 0)
                 return -1;
             Manba.FID = FID;
             if (Manba.Insert() != "")

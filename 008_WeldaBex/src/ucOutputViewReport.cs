@@ -1069,21 +1069,22 @@ namespace WeldaBex
                     return false;
                 }
 
-                frm_SendToXMLItems SendToXMLItemsFrm = new frm_SendToXMLItems();
+                using (frm_SendToXMLItems SendToXMLItemsFrm = new frm_SendToXMLItems())
+                {
+                    if (SendToXMLItemsFrm.ShowDialog() == DialogResult.Cancel) return false;
 
-                using (SendToXMLItemsFrm) if (SendToXMLItemsFrm.ShowDialog() == DialogResult.Cancel) return false;
 
+                    SaveFileDialog sfd = new SaveFileDialog();
+                    sfd.Title = "ذخیره فایل خروجی";
+                    sfd.DefaultExt = "xml";
+                    sfd.Filter = "xml File|*.xml";
+                    sfd.FilterIndex = 1;
+                    sfd.CheckFileExists = false;
+                    if (sfd.ShowDialog() != DialogResult.OK || sfd.FileName == "") return false;
 
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Title = "ذخیره فایل خروجی";
-                sfd.DefaultExt = "xml";
-                sfd.Filter = "xml File|*.xml";
-                sfd.FilterIndex = 1;
-                sfd.CheckFileExists = false;
-                if (sfd.ShowDialog() != DialogResult.OK || sfd.FileName == "") return false;
-
-                SendToXMLItemsFrm.SendToXML(ds, sfd.FileName, Classes.BaseClass.BaseClass.DbNameEnglish);
-                return true;
+                    SendToXMLItemsFrm.SendToXML(ds, sfd.FileName, Classes.BaseClass.BaseClass.DbNameEnglish);
+                    return true;
+                }
 
             }
 
