@@ -49,7 +49,7 @@ namespace Fish.Tests
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                // Dialogs of tests running beside this one are on other threads.
+                // Forms left open by earlier tests are on their own threads, not this job's.
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && !dialogs.Contains(f));
                 if (dialog == null) return;
                 dialogs.Add(dialog);
