@@ -103,15 +103,18 @@ namespace Fish.Tests
             config.Update(1);
             UpdaterTests.Bounded(() =>
             {
+                // Run as Program.Main runs it, so the exit's quit message ends this thread's loop and no other.
                 var splash = new Form15_splash();
-                splash.Show();
                 var main = (Form1)typeof(Form15_splash).GetField("gg", Any).GetValue(splash);
-                Call(splash, "Form15_splash_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                Assert.True(main.Visible);
-                Assert.False(splash.Visible);
-                Assert.True(splash.notifyIcon1.Visible);
-
-                Call(splash, "TSMIExit_Click", null, EventArgs.Empty);
+                bool[] seen = null;
+                splash.Shown += delegate
+                {
+                    Call(splash, "Form15_splash_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    seen = new[] { main.Visible, splash.Visible, splash.notifyIcon1.Visible };
+                    Call(splash, "TSMIExit_Click", null, EventArgs.Empty);
+                };
+                Application.Run(splash);
+                Assert.Equal(new[] { true, false, true }, seen);
                 Assert.True(main.IsDisposed);
             });
         }
