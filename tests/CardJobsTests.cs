@@ -47,7 +47,7 @@ namespace Fish.Tests
             return view;
         }
 
-        /// <summary>Runs a step that asks a yes/no question and answers yes.</summary>
+        /// <summary>Runs a step that asks a yes/no question and answers yes once the question's window exists.</summary>
         private static void AnswerYes(Action step)
         {
             var before = new System.Collections.ArrayList(Application.OpenForms);
@@ -55,7 +55,7 @@ namespace Fish.Tests
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired && !before.Contains(f))
+                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired && f.Visible && f.IsHandleCreated && !before.Contains(f))
                     {
                         timer.Stop();
                         f.GetType().GetMethod("YesClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });

@@ -93,9 +93,10 @@ namespace Fish.Tests
                     main.Show();
                     var shown = new List<Form>();
                     var timer = new Timer { Interval = 100 };
+                    // A dialog is acted on only once its window exists: Mono can run this timer while ShowDialog is still making the window, and closing it then disposes it.
                     timer.Tick += delegate
                     {
-                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible);
+                        Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && f.IsHandleCreated);
                         if (top == null || shown.Contains(top)) return;
                         shown.Add(top);
                         top.BeginInvoke((Action)top.Close);

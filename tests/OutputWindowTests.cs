@@ -49,8 +49,8 @@ namespace Fish.Tests
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                // Forms left open by earlier tests are on their own threads, not this job's.
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && !dialogs.Contains(f));
+                // Forms left open by earlier tests are on their own threads, not this job's; a dialog counts once its window exists.
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && f.IsHandleCreated && !dialogs.Contains(f));
                 if (dialog == null) return;
                 dialogs.Add(dialog);
                 if (dialogs.Count > expected.Length || dialog.GetType().Name != expected[dialogs.Count - 1])

@@ -44,14 +44,14 @@ namespace Fish.Tests
             bool done = false;
             int boxes = 0;
             Exception error = null;
-            // Forms left open by earlier tests (on other threads) are not this step's.
+            // Forms left open by earlier tests (on other threads) are not this step's; a form is answered once its window exists.
             var before = new ArrayList(Application.OpenForms);
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
-                    if (before.Contains(f) || f.InvokeRequired) continue;
+                    if (before.Contains(f) || f.InvokeRequired || !f.IsHandleCreated) continue;
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = Answer; }
                     else if (Act != null && f is T && f.Visible && !done)
                     {

@@ -29,7 +29,7 @@ namespace Fish.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        // Answers the next modal dialogs that open on this thread, in order, as a user would.
+        // Answers the next modal dialogs that open on this thread, in order, as a user would: each once its window exists.
         static void Answer(params Action<Form>[] answers)
         {
             var queue = new Queue<Action<Form>>(answers);
@@ -38,7 +38,7 @@ namespace Fish.Tests
             t.Tick += delegate
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired);
-                if (top == null || !top.Modal || done.Contains(top)) return;
+                if (top == null || !top.Modal || !top.Visible || !top.IsHandleCreated || done.Contains(top)) return;
                 done.Add(top);
                 queue.Dequeue()(top);
                 if (queue.Count == 0) t.Stop();
