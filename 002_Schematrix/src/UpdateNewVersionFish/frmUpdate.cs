@@ -211,7 +211,7 @@ namespace UpdateNewVersionFish
         {
             this.BeginInvoke((MethodInvoker)(() =>
             {
-                if (_exitTotal != 0)
+                if (_exitTotal != 0 && e.Error == null && !e.Cancelled)
                 {
                     picDownloading.Visible = false;
                     lblPercentDownload.Visible = false;
