@@ -794,7 +794,7 @@ namespace WeldaBex.Classes.BaseClass
         }
 
         /// <summary>
-        /// The RTF is built by appending to Rtf, and the same text is also appended to Text.
+        /// The text is built by appending each source to the box, one per line.
         /// </summary>
         public static System.Windows.Forms.RichTextBox GetManbaf(long FID, int AllOROne, bool Sort, bool CallByCrystal)
         {
@@ -806,12 +806,11 @@ namespace WeldaBex.Classes.BaseClass
             for (int I = 0; I < ds.Tables[0].Rows.Count; I++)
             {
                 Manba.Fetch(ds, I);
-                if (richTextBox1.Rtf != "")
-                    richTextBox1.Rtf += Environment.NewLine;
+                if (richTextBox1.Text != "")
+                    richTextBox1.AppendText(Environment.NewLine);
                 if (CallByCrystal)
-                    richTextBox1.Rtf += " منبع" + (I + 1) + " : ";
-                richTextBox1.Rtf += GetManba(Manba);
-                richTextBox1.Text += GetManba(Manba);
+                    richTextBox1.AppendText(" منبع" + (I + 1) + " : ");
+                richTextBox1.AppendText(GetManba(Manba));
             }
             return richTextBox1;
 
