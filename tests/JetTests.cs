@@ -34,12 +34,15 @@ namespace Fish.Tests
             BaseClass.ExecuteNonQuery("DROP TABLE tbl_Ghaleb");
             BaseClass.ExecuteNonQuery("DROP TABLE tbl_MidelGhaleb");
             BaseClass.ExecuteNonQuery("ALTER TABLE TGrupe DROP COLUMN Olaviat");
+            foreach (string column in new[] { "ShowGhaleb", "ShowGhalebLable", "ShowGhalebOla" })
+                BaseClass.ExecuteNonQuery("ALTER TABLE tbl_PrintNodesPropertiseItem DROP COLUMN " + column);
             Assert.True(update.IsOldBank());
 
             update.checkoldbank(0);
 
             Assert.False(update.IsOldBank());
             Assert.Equal("", BaseClass.ExecuteNonQuery("select Olaviat from tbl_MidelGhaleb"));
+            Assert.Equal("", BaseClass.ExecuteNonQuery("select ShowGhaleb, ShowGhalebLable, ShowGhalebOla from tbl_PrintNodesPropertiseItem"));
             Assert.Equal("", BaseClass.ExecuteNonQueryParametric("insert into TGrupe (NaGrupe, Olaviat) values (?, ?)", "گروه", 2));
         }
     }

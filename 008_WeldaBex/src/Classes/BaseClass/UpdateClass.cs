@@ -31,7 +31,7 @@ namespace WeldaBex.Classes.BaseClass
             // checkexistOlaviatintbl_MidelGhaleb, because it may create the tables that those
             // checks then extend.
             checkexistghaleb("select * from tbl_Ghaleb ", AllUpdate);
-            checkexistPrintNodesPropertiseItem("select * from tbl_PrintNodesPropertiseItem ", AllUpdate);
+            checkexistPrintNodesPropertiseItem("select ShowGhaleb, ShowGhalebLable, ShowGhalebOla from tbl_PrintNodesPropertiseItem ", AllUpdate);
             checkexistPrintNodesPropertise("select ShowFolderName from tbl_PrintNodesPropertise ", AllUpdate);
             checkexistPrintNodes("select ParentPath from tbl_PrintNodes ", AllUpdate);
             // Whenever the drops inside succeed, this rebuilds the five source tables from
@@ -795,9 +795,8 @@ namespace WeldaBex.Classes.BaseClass
         }
         /// <summary>
         /// Creates the print item table at the full layout, or adds the three Ghaleb flags to an
-        /// older copy of it. Only a missing column triggers the ALTER, because the probe is select
-        /// *. An old table never produces the parameter error here, so that branch does not run
-        /// from this probe.
+        /// older copy of it. The probe names the three Ghaleb columns, so an older table that
+        /// lacks them raises the parameter error and gets the ALTER.
         /// </summary>
         private DataSet checkexistPrintNodesPropertiseItem(string SQL, int AllUpdate)
         {
