@@ -149,12 +149,12 @@ namespace WeldaBex.Classes
         }
 
         /// <summary>
-        /// Returns -1 only when no dataset or no row comes back.
+        /// Returns -1 when no dataset, no row or no maximum (empty table) comes back.
         /// </summary>
         public long GetMaxID()
         {
             var data = GetList(" select max(id) as MaxID from  tbl_Book ", "", "");
-            if (data == null || data.Tables[0].Rows.Count == 0) return -1;
+            if (data == null || data.Tables[0].Rows.Count == 0 || data.Tables[0].Rows[0][0] == DBNull.Value) return -1;
             return Convert.ToInt64(data.Tables[0].Rows[0][0].ToString());
         }
 
