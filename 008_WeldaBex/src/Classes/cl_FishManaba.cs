@@ -74,7 +74,7 @@ namespace WeldaBex.Classes
         {
             System.Data.DataSet dataset = GetList(" select max(id) as MaxID from tbl_FishManaba ", "", "");
 
-            if (dataset == null || dataset.Tables[0].Rows.Count == 0)
+            if (dataset == null || dataset.Tables[0].Rows.Count == 0 || dataset.Tables[0].Rows[0][0] == Convert.DBNull)
                 return -1;
             else
                 return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
