@@ -148,15 +148,14 @@ namespace WeldaBex.Classes
         }
 
         /// <summary>
-        /// Returns -1 only when no row comes back. An empty table gives a null max that fails
-        /// conversion.
+        /// Returns -1 when no row comes back or when the table is empty and the max is null.
         /// </summary>
         public long GetMaxID()
         {
             string sql = " select max(id) as MaxID from  tbl_Matbooat ";
             DataSet dataset = GetList(sql, "", "");
 
-            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0))
+            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0) || (dataset.Tables[0].Rows[0][0] == DBNull.Value))
                 return -1;
             else
                 return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
