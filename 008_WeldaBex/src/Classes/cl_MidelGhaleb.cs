@@ -183,15 +183,15 @@ namespace WeldaBex.Classes
         }
 
         /// <summary>
-        /// The -1 result only comes back when no row is returned. Max over an empty table returns
-        /// one row holding null, and its empty text cannot be converted to a number.
+        /// The -1 result comes back when no row is returned, or when max over an empty table
+        /// returns one row holding null.
         /// </summary>
         public long GetMaxID()
         {
             string sql = " select max(id) as MaxID from tbl_MidelGhaleb";
             DataSet dataset = GetList(sql, "", "");
 
-            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0))
+            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0) || (dataset.Tables[0].Rows[0][0] == DBNull.Value))
                 return -1;
             else
                 return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
