@@ -141,7 +141,7 @@ namespace WeldaBex.Classes
      public long GetMaxID()
      {
          DataSet dataset = GetList(" select max(id) as MaxID from tbl_MidelMakan ", "", "");
-         if (dataset == null || dataset.Tables[0].Rows.Count == 0)
+         if (dataset == null || dataset.Tables[0].Rows.Count == 0 || dataset.Tables[0].Rows[0][0] == System.Convert.DBNull)
              return -1;
          return System.Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
      }
