@@ -187,9 +187,9 @@ namespace WeldaBex.Classes
         public long GetMaxID()
         {
             DataSet ds = GetList(" select max(id) as MaxID from tbl_MidelMo ", "", "");
-            // max(id) on an empty table returns a row with an empty value, so the conversion below
-            // throws instead of returning -1.
-            if (ds == null || ds.Tables[0].Rows.Count == 0) return -1;
+            // max(id) on an empty table returns a row with an empty value, which is treated as no
+            // rows and returns -1.
+            if (ds == null || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0] == DBNull.Value) return -1;
             return Convert.ToInt64(ds.Tables[0].Rows[0][0].ToString());
         }
 
@@ -219,9 +219,8 @@ namespace WeldaBex.Classes
             {
                 System.String q = "select * from tbl_MidelMo where Id=" + Id.ToString();
                 DataSet ds = BaseClass.BaseClass.ExecuteDataset(q);
-                // The status returned by Fetch is dropped; a missing row still reports success.
-                Fetch(ds, 0);
-                return "";
+                // The status returned by Fetch is passed on; a missing row reports the error.
+                return Fetch(ds, 0);
             }
             catch (Exception)
             {
