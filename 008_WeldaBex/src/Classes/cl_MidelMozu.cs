@@ -193,7 +193,7 @@ namespace WeldaBex.Classes
         {
             System.Data.DataSet dataset = GetList(" select max(id) as MaxID from tbl_MidelMozu ", "", "");
 
-            if (dataset == null || dataset.Tables[0].Rows.Count == 0)
+            if (dataset == null || dataset.Tables[0].Rows.Count == 0 || dataset.Tables[0].Rows[0][0] == Convert.DBNull)
                 return -1;
             else
                 return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
@@ -248,8 +248,7 @@ namespace WeldaBex.Classes
             {
                 string SQL = "select * from tbl_MidelMozu where Id=" + Id.ToString();
                 DataSet ds = BaseClass.BaseClass.ExecuteDataset(SQL);
-                Fetch(ds, 0);
-                return "";
+                return Fetch(ds, 0);
             }
             catch (Exception)
             {
