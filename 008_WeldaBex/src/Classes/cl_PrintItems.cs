@@ -130,12 +130,13 @@ namespace WeldaBex.Classes
         }
 
         /// <summary>
-        /// Returns -1 only when no dataset or no row comes back.
+        /// Returns -1 only when no dataset, no row or no id comes back.
         /// </summary>
         public long GetMaxID()
         {
             var data = GetList(" select max(id) as MaxID from tbl_PrintItems ", "", "");
             if (data == null || data.Tables[0].Rows.Count == 0) return -1;
+            if (data.Tables[0].Rows[0][0] == Convert.DBNull) return -1;
             return Convert.ToInt64(data.Tables[0].Rows[0][0].ToString());
         }
 
