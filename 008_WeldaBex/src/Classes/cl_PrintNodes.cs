@@ -162,9 +162,9 @@ namespace WeldaBex.Classes
        public long GetMaxID()
        {
            DataSet ds = GetList(" select max(id) as MaxID from tbl_PrintNodes ", "", "");
-           // Returns -1 when no row comes back, but on an empty table max(id) yields one row
-           // holding an empty value and the conversion below throws instead.
-           if (ds == null || ds.Tables[0].Rows.Count == 0) return -1;
+           // Returns -1 when no row comes back, or when the table is empty and max(id) yields one
+           // row holding an empty value.
+           if (ds == null || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0].ToString() == "") return -1;
            return Convert.ToInt64(ds.Tables[0].Rows[0][0].ToString());
        }
 
@@ -182,9 +182,9 @@ namespace WeldaBex.Classes
            // Max over no rows gives one row with an empty value, which is what the empty-string
            // test catches to start numbering at 0.
            if (ds == null || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0]["MaxOfOlaviat"].ToString()=="") return 0;
-           // Olaviat is stored as double but converted to long here, so a fractional order value
-           // such as 2.5 makes the conversion throw.
-           return Convert.ToInt64(ds.Tables[0].Rows[0][0].ToString()) + 1;
+           // Olaviat is stored as double; a fractional maximum such as 2.5 is rounded down before
+           // adding 1.
+           return (long)Math.Floor(Convert.ToDouble(ds.Tables[0].Rows[0][0])) + 1;
        } 
     
        /// <summary>
