@@ -169,13 +169,12 @@ namespace WeldaBex.Classes
 			 {    
 				String sql = "select * from tbl_PrintNodesPropertise where Id=" + Id.ToString();
 				DataSet reader = WeldaBex.Classes.BaseClass.BaseClass.ExecuteDataset(sql);
-				Fetch(reader, 0);
+				return Fetch(reader, 0);
 			}
 			catch(Exception ee)
 			{
 				return("خطايي رخ داده است");
 			}
-			return ( "" )  ;
 		} 
 	}
 }
