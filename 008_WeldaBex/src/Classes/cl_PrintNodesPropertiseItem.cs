@@ -209,7 +209,7 @@ namespace WeldaBex.Classes
 		public long GetMaxID()
 		{
 			DataSet dts = GetList (" select max(id) as MaxID from tbl_PrintNodesPropertiseItem " , "" , "");
-			if(dts ==null || dts.Tables[0].Rows.Count==0 )
+			if(dts ==null || dts.Tables[0].Rows.Count==0 || dts.Tables[0].Rows[0][0] == System.Convert.DBNull )
 				return -1;
 			return  Convert.ToInt64(dts.Tables[0].Rows[0][0].ToString());
 
@@ -392,8 +392,7 @@ namespace WeldaBex.Classes
 			{
 				string sql ="select * from tbl_PrintNodesPropertiseItem where Id="+ Id;
 				DataSet dts = BaseClass.BaseClass.ExecuteDataset(sql);
-				Fetch(dts,0);
-				return "";
+				return Fetch(dts,0);
 			}
 			catch(Exception )
 			{
