@@ -168,13 +168,12 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from TCode where CID=" + Id.ToString();
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql);
-                this.Fetch(dataset, 0);
+                return this.Fetch(dataset, 0);
             }
             catch (Exception e)
             {
                 return "خطايي رخ داده است";
             }
-            return "";
         }
 
 
