@@ -105,7 +105,7 @@ namespace WeldaBex.Classes
 		{
 			DataSet reader;
 			string MyStr
-				= " SELECT count (FID) as kol , (select  count (FID)  from TFish where SaveType= " + 2.ToString() + ") as kamel  , (select  count (FID)  from TFish where SaveType= " + 1.ToString() + " ) as naqes  from TFish ";
+				= " SELECT count (FID) as kol , (select  count (FID)  from (select FID, SaveType from TFish " + WhereClause + ") as T where SaveType= " + 2.ToString() + ") as kamel  , (select  count (FID)  from (select FID, SaveType from TFish " + WhereClause + ") as T where SaveType= " + 1.ToString() + " ) as naqes  from TFish ";
 	 		
 		    MyStr=MyStr + WhereClause + OrderClause;
 	    	reader=WeldaBex.Classes.BaseClass.BaseClass.ExecuteDataset(MyStr);
@@ -248,13 +248,12 @@ namespace WeldaBex.Classes
 			 {    
 		string sql = "select * from TFish where FID =" +Id .ToString ();
 		DataSet reader = WeldaBex.Classes.BaseClass.BaseClass.ExecuteDataset(sql);
-				Fetch(reader, 0);
+				return Fetch(reader, 0);
 			}
 			catch(Exception ee)
 			{
 				return("خطايي رخ داده است");
 			}
-			return ( "" )  ;
 		} 
 		
 
