@@ -150,7 +150,7 @@ namespace WeldaBex.Classes
             DataSet dataset = GetList(" select max(IDGrupe) as MaxID from TGrupe ", "", "");
             if (dataset != null)
             {
-                if (dataset.Tables[0].Rows.Count > 0)
+                if (dataset.Tables[0].Rows.Count > 0 && dataset.Tables[0].Rows[0][0] != Convert.DBNull)
                     return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
             }
             return -1;
@@ -161,7 +161,7 @@ namespace WeldaBex.Classes
             DataSet dataset = BaseClass.BaseClass.ExecuteDataset(" select max(IDGrupe) as MaxID from TGrupe ", ConectionStr);
             if (dataset != null)
             {
-                if (dataset.Tables[0].Rows.Count > 0)
+                if (dataset.Tables[0].Rows.Count > 0 && dataset.Tables[0].Rows[0][0] != Convert.DBNull)
                     return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
             }
             return -1;
