@@ -233,7 +233,7 @@ namespace WeldaBex.Classes
 		public long GetMaxID()
 		{
 			DataSet dts = GetList (" select max(NID) as MaxID from TNemayeh " , "" , "");
-			if(dts ==null || dts.Tables[0].Rows.Count==0 )
+			if(dts ==null || dts.Tables[0].Rows.Count==0 || dts.Tables[0].Rows[0][0] == DBNull.Value )
 				return -1;
 			return  Convert.ToInt64(dts.Tables[0].Rows[0][0].ToString());
 
@@ -242,7 +242,7 @@ namespace WeldaBex.Classes
 		public long GetMaxID(string ConectionStr)
 		{
 			DataSet dts = BaseClass.BaseClass.ExecuteDataset(" select max(NID) as MaxID from TNemayeh " , ConectionStr);
-			if(dts ==null || dts.Tables[0].Rows.Count==0 )
+			if(dts ==null || dts.Tables[0].Rows.Count==0 || dts.Tables[0].Rows[0][0] == DBNull.Value )
 				return -1;
 			return  Convert.ToInt64(dts.Tables[0].Rows[0][0].ToString());
 
