@@ -161,6 +161,11 @@ namespace Fish.Tests
             using (Form1 main = BankWithThreeCards())
             {
                 FolderWithCardsOneAndTwo(main);
+                // The print settings are saved with the rest of the config row, which keeps its search settings.
+                var config = new cl_config();
+                config.Fetch(1);
+                config.SearchOnvanKolli = 1;
+                Assert.Equal("", config.Update(1));
                 using (var format = new frmPrintFormat(2))
                 {
                     format.Show();
@@ -175,6 +180,9 @@ namespace Fish.Tests
                 cl_PrintProperties stored = BaseClass.GetPrintProperties();
                 Assert.Equal("A5", stored.PrintPaper);
                 Assert.True(stored.Matn && stored.FishNumber && stored.DontShowForm && !stored.Mozu);
+                config = new cl_config();
+                config.Fetch(1);
+                Assert.Equal(1, config.SearchOnvanKolli);
 
                 // With the settings window turned off the next print goes straight to the A5 brief report.
                 using (frm_NodeProperties form = OpenOutput(main))

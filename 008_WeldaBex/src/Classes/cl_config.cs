@@ -105,6 +105,7 @@ namespace WeldaBex.Classes
                 if (dataset.Tables[0].Rows[RowNo]["ISShowNokteRooz"] != System.Convert.DBNull) ISShowNokteRooz = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["ISShowNokteRooz"]);
                 if (dataset.Tables[0].Rows[RowNo]["ISShowToolbarsMatn"] != System.Convert.DBNull) ISShowToolbarsMatn = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["ISShowToolbarsMatn"]);
                 if (dataset.Tables[0].Rows[RowNo]["ISShowSound"] != System.Convert.DBNull) ISShowSound = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["ISShowSound"]);
+                if (dataset.Tables[0].Rows[RowNo]["SearchOnvanKolli"] != System.Convert.DBNull) SearchOnvanKolli = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["SearchOnvanKolli"]);
                 if (dataset.Tables[0].Rows[RowNo]["SearchOnvanAll"] != System.Convert.DBNull) SearchOnvanAll = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["SearchOnvanAll"]);
                 if (dataset.Tables[0].Rows[RowNo]["SearchOnvanAm"] != System.Convert.DBNull) SearchOnvanAm = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["SearchOnvanAm"]);
                 if (dataset.Tables[0].Rows[RowNo]["SearchOnvanKhas"] != System.Convert.DBNull) SearchOnvanKhas = Convert.ToInt32(dataset.Tables[0].Rows[RowNo]["SearchOnvanKhas"]);
