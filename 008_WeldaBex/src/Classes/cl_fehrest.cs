@@ -174,14 +174,14 @@ namespace WeldaBex.Classes
 
 
         /// <summary>
-        /// Returns -1 only when no row comes back at all.
+        /// Returns -1 when no row comes back, or when the table is empty and the max is null.
         /// </summary>
         public long GetMaxID(string ConectionStr)
         {
             string sql = " select max(id) as MaxID from tbl_Fehrest ";
             DataSet dataset = GetList(sql, ConectionStr, "", "");
 
-            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0))
+            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0) || (dataset.Tables[0].Rows[0][0] == DBNull.Value))
                 return -1;
             else
                 return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
@@ -205,7 +205,7 @@ namespace WeldaBex.Classes
             if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0) || (dataset.Tables[0].Rows[0]["MaxOfOlaviat"].ToString() == ""))
                 return 0;
             else
-                return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString())+1;
+                return (long)Math.Floor(Convert.ToDouble(dataset.Tables[0].Rows[0][0])) + 1;
         }
 
         public string Fetch(DataSet dataset, int RowNo)
