@@ -904,10 +904,9 @@ namespace WeldaBex
             decimal CountOfForeShar = PC.AvrageFunction(TemperCountor);             
             decimal CountOfBackShar = PC.AvrageFunction(TemperArray);             
             // Ratio is back/fore, so ALLPixels = fore² / back. For example, fore 20 and back 40
-            // give a ratio of 2 and ALLPixels 10. If CountOfForeShar is 0, this decimal division
-            // throws DivideByZeroException. That exception reaches the catch in btnAuto_Click.
-            decimal Ratio = CountOfBackShar / CountOfForeShar; 
-            decimal ALLPixels = CountOfForeShar / Ratio;
+            // give a ratio of 2 and ALLPixels 10. If either count is 0, both values are set to 0.
+            decimal Ratio = CountOfForeShar == 0 ? 0 : CountOfBackShar / CountOfForeShar; 
+            decimal ALLPixels = Ratio == 0 ? 0 : CountOfForeShar / Ratio;
 
             //جهت تنظیم محدوده ی 45 و60 
             decimal AvrageOfAllPixels = new decimal(1);
