@@ -94,6 +94,8 @@ namespace WeldaBex
 							this.Close();
 						}
 						else this.Close();
+						objCon.Close();
+						return;
 					}
 					if(objCon.State==System.Data.ConnectionState.Open)
 						objCon.Close();
