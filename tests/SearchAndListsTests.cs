@@ -174,6 +174,8 @@ namespace Fish.Tests
                 {
                     long fid = SaveCard("الف", "متن", 2);
                     Assert.Equal("", new cl_TNemayeh { Title = "اخلاق", PID = 0, Sath = 1 }.insert());
+                    // Sorted after اخلاق and before ادب, so the rename below moves the renamed topic down the list.
+                    Assert.Equal("", new cl_TNemayeh { Title = "اخوت", PID = 0, Sath = 1 }.insert());
                     var group = new cl_TGrupe { NaGrupe = "گروه" };
                     group.insert();
                     Assert.Equal("", new cl_TMIdelGrupe { IDGrupe = group.GetMaxID(), FID = fid }.insert());
@@ -185,25 +187,45 @@ namespace Fish.Tests
                         Assert.Equal("اخلاق", Get<ComboBox>(edit, "comboBox1").Text);
                         Get<TextBox>(edit, "textBox1").Text = "ادب";
                         Click(edit, "button1_save_Click");
-                        Assert.Contains("ادب", Get<ComboBox>(edit, "comboBox1").Items.Cast<string>());
+                        Assert.Equal("ادب", Get<ComboBox>(edit, "comboBox1").Text);
                         Get<RadioButton>(edit, "radioButton4").Checked = true;
                         Get<ComboBox>(edit, "comboBox4").SelectedItem = "گروه";
                         Click(edit, "button1_delete_Click");
                         Assert.Empty(Get<ComboBox>(edit, "comboBox4").Items);
                     }, DialogResult.Yes);
-                    Assert.Equal("ادب", main.treeView_mozu.Nodes[0].Nodes[0].Text);
+                    Assert.Equal("ادب", main.treeView_mozu.Nodes[0].Nodes[1].Text);
                     boxes += Driving<Form19_Edit>(() => Click(main, "TSMIEdit_Click"), edit =>
                     {
                         Get<RadioButton>(edit, "radioButton1").Checked = true;
+                        Get<ComboBox>(edit, "comboBox1").SelectedItem = "ادب";
                         Click(edit, "button1_delete_Click");
                         Assert.DoesNotContain("ادب", Get<ComboBox>(edit, "comboBox1").Items.Cast<string>());
                     }, DialogResult.Yes);
 
                     Assert.Equal(3, boxes);
-                    Assert.Empty(main.treeView_mozu.Nodes[0].Nodes);
+                    Assert.Equal("اخوت", main.treeView_mozu.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
                     Assert.Equal(fid, ((cl_NodeProperties)main.treeView_mozu.Nodes[1].Tag).FishID);
                     Assert.Empty(main.treeView_gruop.Nodes[0].Nodes);
                     Assert.Equal(0, new cl_TMIdelGrupe().GetCount(" where FID = " + fid));
+
+                    // Deleting two specific topics in turn leaves one untitled sibling under their common topic.
+                    long kolli = Convert.ToInt64(new cl_TNemayeh().GetList(" where Title = 'اخوت'").Tables[0].Rows[0]["NID"]);
+                    Assert.Equal("", new cl_TNemayeh { Title = "دوستی", PID = kolli, Sath = 2 }.insert());
+                    long am = new cl_TNemayeh().GetMaxID();
+                    foreach (string khas in new[] { "وفا", "یاری" })
+                        Assert.Equal("", new cl_TNemayeh { Title = khas, PID = am, Sath = 3 }.insert());
+                    Assert.Equal(2, Driving<Form19_Edit>(() => Click(main, "TSMIEdit_Click"), edit =>
+                    {
+                        Get<RadioButton>(edit, "radioButton3").Checked = true;
+                        foreach (string khas in new[] { "وفا", "یاری" })
+                        {
+                            Get<ComboBox>(edit, "comboBox1").SelectedItem = "اخوت";
+                            Get<ComboBox>(edit, "comboBox2").SelectedItem = "دوستی";
+                            Get<ComboBox>(edit, "comboBox3").SelectedItem = khas;
+                            Click(edit, "button1_delete_Click");
+                        }
+                    }, DialogResult.Yes));
+                    Assert.Equal(1, new cl_TNemayeh().GetList(" where PID = " + am + " and Title = 'بدون عنوان'").Tables[0].Rows.Count);
                 }
             });
         }

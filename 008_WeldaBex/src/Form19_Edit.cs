@@ -335,6 +335,7 @@ namespace WeldaBex
                  int IndMozuKolli = -1;
                  int IndMozuAm = -1;
                  int IndMozuKhas = -1;
+                 object IdMozuKolli = null, IdMozuAm = null, IdMozuKhas = null;
                  string SelMozuKolli ="";
                  string SelMozuAm = "";
 
@@ -343,13 +344,16 @@ namespace WeldaBex
                 {
                     case 1:
 
-                        // For a rename the list length stays the same, so the old indexes are
-                        // saved and reapplied after the refill.
+                        // For a rename the list may be re-sorted, so the selected ids are saved
+                        // and looked up again after the refill.
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = comboBox1.SelectedIndex;
                             IndMozuAm = comboBox2.SelectedIndex;
                             IndMozuKhas = comboBox3.SelectedIndex;
+                            if (IndMozuKolli != -1) IdMozuKolli = ARkolli[IndMozuKolli];
+                            if (IndMozuAm != -1) IdMozuAm = ARAm[IndMozuAm];
+                            if (IndMozuKhas != -1) IdMozuKhas = ARKhas[IndMozuKhas];
                         }
 
                         // The parent titles are captured before the refill, because refilling
@@ -378,9 +382,9 @@ namespace WeldaBex
                         // SelectedIndexChanged before the child's own index is set.
                         if (WorkType == "UPD")
                         {
-                            comboBox1.SelectedIndex = IndMozuKolli;
-                            comboBox2.SelectedIndex = IndMozuAm;
-                            comboBox3.SelectedIndex = IndMozuKhas;
+                            comboBox1.SelectedIndex = ARkolli.IndexOf(IdMozuKolli);
+                            comboBox2.SelectedIndex = ARAm.IndexOf(IdMozuAm);
+                            comboBox3.SelectedIndex = ARKhas.IndexOf(IdMozuKhas);
                         }
 
                         // The same capture-refill-restore sequence is repeated for the main
@@ -394,6 +398,9 @@ namespace WeldaBex
                             IndMozuKolli = FR1.cmbMozuKolliEdit.SelectedIndex;
                             IndMozuAm = FR1.cmbMozuAmEdit.SelectedIndex;
                             IndMozuKhas = FR1.cmbMozuKhasEdit.SelectedIndex;
+                            IdMozuKolli = FR1.cmbMozuKolliEdit.SelectedValue;
+                            IdMozuAm = FR1.cmbMozuAmEdit.SelectedValue;
+                            IdMozuKhas = FR1.cmbMozuKhasEdit.SelectedValue;
                         }
 
                         FR1.FillcmbMozuKolliEdit();                        
@@ -410,9 +417,9 @@ namespace WeldaBex
 
                         if (WorkType == "UPD")
                         {
-                            FR1.cmbMozuKolliEdit.SelectedIndex = IndMozuKolli;
-                            FR1.cmbMozuAmEdit.SelectedIndex = IndMozuAm;
-                            FR1.cmbMozuKhasEdit.SelectedIndex = IndMozuKhas;
+                            if (IdMozuKolli != null) FR1.cmbMozuKolliEdit.SelectedValue = IdMozuKolli; else FR1.cmbMozuKolliEdit.SelectedIndex = IndMozuKolli;
+                            if (IdMozuAm != null) FR1.cmbMozuAmEdit.SelectedValue = IdMozuAm; else FR1.cmbMozuAmEdit.SelectedIndex = IndMozuAm;
+                            if (IdMozuKhas != null) FR1.cmbMozuKhasEdit.SelectedValue = IdMozuKhas; else FR1.cmbMozuKhasEdit.SelectedIndex = IndMozuKhas;
                         }
 
                         // The search lists, the data set and the topic tree are rebuilt only when
@@ -443,25 +450,27 @@ namespace WeldaBex
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = comboBox4.SelectedIndex;
+                            if (IndMozuKolli != -1) IdMozuKolli = ARgrup[IndMozuKolli];
                             
                         }
                         Fill_General(comboBox4, ARgrup, "SELECT * FROM TGrupe ORDER BY TGrupe.NaGrupe", 1, 0);
                        
                         if (WorkType == "UPD")
                         {
-                            comboBox4.SelectedIndex = IndMozuKolli;                           
+                            comboBox4.SelectedIndex = ARgrup.IndexOf(IdMozuKolli);                           
                         }
 
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = FR1.cmbGruopEdit.SelectedIndex;
+                            IdMozuKolli = FR1.cmbGruopEdit.SelectedValue;
                         }
 
                         FR1.FillcmbGroupEdit();
                         
                         if (WorkType == "UPD")
                         {
-                            FR1.cmbGruopEdit.SelectedIndex = IndMozuKolli;                            
+                            if (IdMozuKolli != null) FR1.cmbGruopEdit.SelectedValue = IdMozuKolli; else FR1.cmbGruopEdit.SelectedIndex = IndMozuKolli;                            
                         }
                         
                         if (FR1.CheckSearch)
@@ -485,24 +494,26 @@ namespace WeldaBex
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = comboBox5.SelectedIndex;
+                            if (IndMozuKolli != -1) IdMozuKolli = ARMokhatab[IndMozuKolli];
                         }
                         Fill_General(comboBox5, ARMokhatab, "SELECT * FROM TCode WHERE ( TCode.CodeID=1) ORDER BY TCode.Title ", 2, 0);
 
                         if (WorkType == "UPD")
                         {
-                            comboBox5.SelectedIndex = IndMozuKolli;
+                            comboBox5.SelectedIndex = ARMokhatab.IndexOf(IdMozuKolli);
                         }
 
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = FR1.cmbMokhatabEdit.SelectedIndex;
+                            IdMozuKolli = FR1.cmbMokhatabEdit.SelectedValue;
                         }
 
                         FR1.FillcmbMokhatabEdit();
 
                         if (WorkType == "UPD")
                         {
-                            FR1.cmbMokhatabEdit.SelectedIndex = IndMozuKolli;
+                            if (IdMozuKolli != null) FR1.cmbMokhatabEdit.SelectedValue = IdMozuKolli; else FR1.cmbMokhatabEdit.SelectedIndex = IndMozuKolli;
                         }
                       
                         if (FR1.CheckSearch)
@@ -526,25 +537,27 @@ namespace WeldaBex
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = comboBox6.SelectedIndex;
+                            if (IndMozuKolli != -1) IdMozuKolli = ARMonasebat[IndMozuKolli];
                         }
 
                         Fill_General(comboBox6, ARMonasebat, "SELECT * FROM TCode WHERE ( TCode.CodeID=2) ORDER BY TCode.Title ", 2, 0);
 
                         if (WorkType == "UPD")
                         {
-                            comboBox6.SelectedIndex = IndMozuKolli;
+                            comboBox6.SelectedIndex = ARMonasebat.IndexOf(IdMozuKolli);
                         }
 
                         if (WorkType == "UPD")
                         {
                             IndMozuKolli = FR1.cmbMonasebatEdit.SelectedIndex;
+                            IdMozuKolli = FR1.cmbMonasebatEdit.SelectedValue;
                         }
 
                         FR1.FillcmbMonasebatEdit();
 
                         if (WorkType == "UPD")
                         {
-                            FR1.cmbMonasebatEdit.SelectedIndex = IndMozuKolli;
+                            if (IdMozuKolli != null) FR1.cmbMonasebatEdit.SelectedValue = IdMozuKolli; else FR1.cmbMonasebatEdit.SelectedIndex = IndMozuKolli;
                         }
 
                         if (FR1.CheckSearch)
@@ -1305,7 +1318,7 @@ namespace WeldaBex
                     // The specific topic is the lowest level. Its untitled replacement is looked
                     // up by parent id among the entries under the selected common topic
                     // (comboBox2).
-                    SQLStr = "SELECT Count(TNemayeh.NID) AS CountOfNID FROM TNemayeh WHERE (((TNemayeh.PID)=" + ARKhas[comboBox3.SelectedIndex].ToString() + ") AND ((TNemayeh.Title)=\"بدون عنوان\"))";
+                    SQLStr = "SELECT Count(TNemayeh.NID) AS CountOfNID FROM TNemayeh WHERE (((TNemayeh.PID)=" + ARAm[comboBox2.SelectedIndex].ToString() + ") AND ((TNemayeh.Title)=\"بدون عنوان\"))";
                     try
                     {
                         oleDbCommand1.CommandText = SQLStr;
