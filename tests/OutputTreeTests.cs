@@ -206,7 +206,8 @@ namespace Fish.Tests
                 using (Form1 main = BankWithThreeCards())
                 using (var form = new FormMakeReadOnly(main))
                 {
-                    new cl_TGrupe { NaGrupe = "group" }.insert();
+                    // The name's apostrophe goes into the export's row filters as text.
+                    new cl_TGrupe { NaGrupe = "group's" }.insert();
                     long group = new cl_TGrupe().GetMaxID();
                     foreach (long fid in new long[] { 1, 3 })
                         new cl_TMIdelGrupe { IDGrupe = group, FID = fid }.insert();

@@ -248,6 +248,11 @@ namespace WeldaBex
 		{		
 			this.Close();
 		}
+
+		private static string EscapeFilter(string s)
+		{
+			return s.Replace("'","''");
+		}
 		
 		/// <summary>
 		/// Rebuilds each exported card in dsGeneralOut1 and maps its titles, audience, occasion,
@@ -318,7 +323,7 @@ namespace WeldaBex
 							if(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query11_GeneralTitel.Title"].ToString()!="")
 							{
 								//---------------kole vorodi -nemayeh----------(
-								inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID IS NULL and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query11_GeneralTitel.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID IS NULL and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query11_GeneralTitel.Title"].ToString())+"'");
 								if(inDR.Length==0)//---------------------------new           
 								{
 									DataRow DR1=dsGeneralOut1.Tables["TNemayeh"].NewRow();
@@ -331,7 +336,7 @@ namespace WeldaBex
 								// The row is looked up again after the add, which also yields the
 								// NID the DataTable gave a new row. If it is still not found, the
 								// throw aborts the whole export.
-								inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID IS NULL and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query11_GeneralTitel.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID IS NULL and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query11_GeneralTitel.Title"].ToString())+"'");
 								if(inDR.Length==0)
 								{
 									throw new Exception();
@@ -345,7 +350,7 @@ namespace WeldaBex
 										if(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query12_PUTitel.Title"].ToString()!="")
 										{
 											//---------------kole vorodi -pu----------
-											inDRFT=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inGenTitle +" and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query12_PUTitel.Title"].ToString()+"'");
+											inDRFT=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inGenTitle +" and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query12_PUTitel.Title"].ToString())+"'");
 											if(inDRFT.Length==0)//---------------------------new           
 											{
 												DataRow DR2=dsGeneralOut1.Tables["TNemayeh"].NewRow();
@@ -353,7 +358,7 @@ namespace WeldaBex
 												DR2["PID"]=inGenTitle;
 												dsGeneralOut1.Tables["TNemayeh"].Rows.Add(DR2);
 											}
-											inDRFT=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inGenTitle +" and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query12_PUTitel.Title"].ToString()+"'");
+											inDRFT=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inGenTitle +" and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query12_PUTitel.Title"].ToString())+"'");
 											if(inDRFT.Length==0)
 											{
 												throw new Exception();
@@ -366,7 +371,7 @@ namespace WeldaBex
 												if(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query13_PeTitel.Title"].ToString()!="")
 												{
 													//---------------kole vorodi -pe----------
-													inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inPuTitle +" and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query13_PeTitel.Title"].ToString()+"'");
+													inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inPuTitle +" and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query13_PeTitel.Title"].ToString())+"'");
 													if(inDR.Length==0)//---------------------------new           
 													{
 														DataRow DR3=dsGeneralOut1.Tables["TNemayeh"].NewRow();
@@ -375,7 +380,7 @@ namespace WeldaBex
 														dsGeneralOut1.Tables["TNemayeh"].Rows.Add(DR3);
 													}
 
-													inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inPuTitle +" and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query13_PeTitel.Title"].ToString()+"'");
+													inDR=dsGeneralOut1.Tables["TNemayeh"].Select("PID="+inPuTitle +" and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query13_PeTitel.Title"].ToString())+"'");
 													if(inDR.Length==0)
 													{
 														throw new Exception();
@@ -393,7 +398,7 @@ namespace WeldaBex
 							if(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query14_mokhatab.Title"].ToString()!="")
 							{
 								//---------------kole vorodi -mokhatab----------
-								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=1 and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query14_mokhatab.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=1 and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query14_mokhatab.Title"].ToString())+"'");
 								if(inDR.Length==0)//---------------------------new           
 								{
 									DataRow DR5=dsGeneralOut1.Tables["TCode"].NewRow();
@@ -402,7 +407,7 @@ namespace WeldaBex
 									dsGeneralOut1.Tables["TCode"].Rows.Add(DR5);
 								}
 
-								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=1 and Title= '"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query14_mokhatab.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=1 and Title= '"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query14_mokhatab.Title"].ToString())+"'");
 								if(inDR.Length==0)
 								{
 									throw new Exception();
@@ -415,7 +420,7 @@ namespace WeldaBex
 							{
 								
 								//---------------kole vorodi -monasebat----------
-								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=2 and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query15_monasebat.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=2 and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query15_monasebat.Title"].ToString())+"'");
 								if(inDR.Length==0)//---------------------------new           
 								{
 									DataRow DR6=dsGeneralOut1.Tables["TCode"].NewRow();
@@ -424,7 +429,7 @@ namespace WeldaBex
 									dsGeneralOut1.Tables["TCode"].Rows.Add(DR6);
 								}
 
-								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=2 and Title='"+dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query15_monasebat.Title"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TCode"].Select("CodeID=2 and Title='"+EscapeFilter(dataSetOutPutSetup1.Tables["searchstatment"].Rows[i]["Query15_monasebat.Title"].ToString())+"'");
 								if(inDR.Length==0)
 								{
 									throw new Exception();
@@ -504,7 +509,7 @@ namespace WeldaBex
 								inDRFT=dsGeneral1.Tables["TGrupe"].Select("IDGrupe= "+inDR[Tg]["IDGrupe"].ToString());
 
 								//----------------------mojodiat--------
-								inAu=dsGeneralOut1.Tables["TGrupe"].Select("NaGrupe='"+inDRFT[0]["NaGrupe"].ToString()+"'");
+								inAu=dsGeneralOut1.Tables["TGrupe"].Select("NaGrupe='"+EscapeFilter(inDRFT[0]["NaGrupe"].ToString())+"'");
 								if(inAu.Length==0)//---------------------------new           
 								{
 									DataRow DR6=dsGeneralOut1.Tables["TGrupe"].NewRow();
@@ -513,7 +518,7 @@ namespace WeldaBex
 								}
 
 
-								inAu=dsGeneralOut1.Tables["TGrupe"].Select("NaGrupe='"+inDRFT[0]["NaGrupe"].ToString()+"'");
+								inAu=dsGeneralOut1.Tables["TGrupe"].Select("NaGrupe='"+EscapeFilter(inDRFT[0]["NaGrupe"].ToString())+"'");
 								if(inAu.Length==0)
 								{
 									throw new Exception();
@@ -547,7 +552,7 @@ namespace WeldaBex
 								inSU=dsGeneral1.Tables["TSound"].Select("SID= "+inAu[t]["SID"].ToString());
 
 								//----------------------mojodiat--------
-								inDR=dsGeneralOut1.Tables["TSound"].Select("FileName='"+inSU[0]["FileName"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TSound"].Select("FileName='"+EscapeFilter(inSU[0]["FileName"].ToString())+"'");
 								if(inDR.Length==0)//---------------------------new           
 								{
 									DataRow DR6=dsGeneralOut1.Tables["TSound"].NewRow();
@@ -556,7 +561,7 @@ namespace WeldaBex
 								}
 
 
-								inDR=dsGeneralOut1.Tables["TSound"].Select("FileName='"+inSU[0]["FileName"].ToString()+"'");
+								inDR=dsGeneralOut1.Tables["TSound"].Select("FileName='"+EscapeFilter(inSU[0]["FileName"].ToString())+"'");
 								if(inDR.Length==0)
 								{
 									throw new Exception();
@@ -624,6 +629,7 @@ namespace WeldaBex
 				System.Windows.Forms.MessageBox.Show(" خطای جاری در بخش ایجاد بانک فقط خواندنی می باشد لطفا عملیات را مجددا تکرار کنید و در صورت تکرار خطا برنامه را مجددا اجرا نمایید ",
 					"توجه",MessageBoxButtons.OK,MessageBoxIcon.Asterisk,
 					MessageBoxDefaultButton.Button1,MessageBoxOptions.RightAlign);
+				dsGeneralOut1.RejectChanges();
 			}
 		
 		
