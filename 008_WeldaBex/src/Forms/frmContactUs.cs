@@ -112,6 +112,9 @@ namespace WeldaBex.Forms
             if (dlg.FileName != "")
             {
                 txtDescriptionPic.Text = dlg.FileName;
+                foreach (var oldAttachment in oMailMessage.Attachments)
+                    oldAttachment.Dispose();
+                oMailMessage.Attachments.Clear();
                 var objAttachment = new Attachment(dlg.FileName);
                 oMailMessage.Attachments.Add(objAttachment);
             }
