@@ -158,7 +158,7 @@ namespace WeldaBex
                 {
                     clInt.Fetch(myDS, 0);
                     if (this.cmbInternetAddressEdit.Text != "") this.cmbInternetAddressEdit.Text = "";
-                    this.cmbInternetAddressEdit.SelectedText = clInt.NameSite;
+                    this.cmbInternetAddressEdit.SelectedText = clInt.AddressSite;
                 }
                 else this.cmbInternetAddressEdit.Text = "";
             }
