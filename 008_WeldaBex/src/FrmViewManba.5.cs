@@ -873,7 +873,7 @@ namespace WeldaBex
                     {
                         if (sp[2].Trim().Length == 1) sp[2] = '0' + sp[2].Trim();
                         if (sp[1].Trim().Length == 1) sp[1] = '0' + sp[1].Trim();
-                        fileDate = "((TFish.DateSave) Like '%" + maskDateSearch.Text + "%')";
+                        fileDate = "((TFish.DateSave) Like '%" + sp[0].Trim() + "/" + sp[1].Trim() + "/" + sp[2].Trim() + "%')";
                     }
                     maskDateSearch.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
 
