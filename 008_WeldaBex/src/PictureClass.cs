@@ -1082,10 +1082,12 @@ namespace WeldaBex
             do
             {
                 counterOfOverFlow = 0;
-                // The seed pixel itself is not recoloured here. Only its four neighbours are
-                // visited.
+                // The seed pixel is recoloured if it still has colour co, then its four neighbours
+                // are visited.
                 int i = (int)ndX[0];
                 int j = (int)ndY[0];
+                if (i >= 0 && i < b.Width && j >= 0 && j < b.Height && b.GetPixel(i, j) == co)
+                    b.SetPixel(i, j, BackColor);
                 SetLeftColorDevelop(i + 1, j, co, BackColor, ref b);
                 SetRightColorDevelop(i - 1, j, co, BackColor, ref b);
                 SetUpColorDevelop(i, j + 1, co, BackColor, ref b);
