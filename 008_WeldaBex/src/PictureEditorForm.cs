@@ -420,8 +420,8 @@ namespace WeldaBex
             // bitmap.
             if (paint_Control1.X1 < 0)
                 paint_Control1.X1 = 0;
-            if (paint_Control1.X2 > paint_Control1.Width)
-                paint_Control1.X2 = paint_Control1.Width;
+            if (paint_Control1.X2 > paint_Control1.Width - 8)
+                paint_Control1.X2 = paint_Control1.Width - 8;
             paint_Control1.flag = true;
             Bitmap bmp = new Bitmap(paint_Control1.Width, paint_Control1.Height);
             Rectangle rct = new Rectangle(0, 0, paint_Control1.Width, paint_Control1.Height);
@@ -438,7 +438,7 @@ namespace WeldaBex
             // Drawn width plus a margin. In the example x = 201, so 209 columns are kept, which
             // are original columns 99..307.
             int x = (paint_Control1.X2) - (paint_Control1.X1) + 1;
-            pictureBox1.Image = CropBitmap(b, 0, 0, x + 8, paint_Control1.Height);
+            pictureBox1.Image = CropBitmap(b, 0, 0, Math.Min(x + 8, b.Width), paint_Control1.Height);
             b = (Bitmap)pictureBox1.Image;
             pictureBox1.Image = rotateImage(b, 180F);
 
@@ -446,7 +446,9 @@ namespace WeldaBex
 
             // Target height comes from the normalisation box. A value below 1 is raised to 1
             // because a bitmap needs a positive size.
-            int h = (int.Parse(cmbNormalaize.Text));
+            int h;
+            if (!int.TryParse(cmbNormalaize.Text, out h))
+                return;
             if (h < 1)
                 h = 1;
             // Width keeps the aspect ratio. For example, 209 x 91 scaled to h = 25 gives w =
