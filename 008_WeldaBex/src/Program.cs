@@ -35,9 +35,9 @@ namespace WeldaBex
                    sw.Flush();
                    sw.Close();
                    System.Diagnostics.Process.Start(path);
-                   // The restart runs alongside the batch file, so registration may not have
-                   // finished yet when the new instance starts.
-                   Application.Restart();
+                   // The batch file starts the new instance once registration has finished,
+                   // so this instance only exits.
+                   Application.Exit();
                     }
                 else
                     {
