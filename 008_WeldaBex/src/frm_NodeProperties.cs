@@ -428,7 +428,7 @@ namespace WeldaBex
             // order 0, summary is listed first.
             dgvItems.Sort(dgvItems.Columns["PropOlaviat"], System.ComponentModel.ListSortDirection.Ascending);
 
-            if (_ds.Tables[0].Rows.Count == 0)
+            if (_ds == null || _ds.Tables[0].Rows.Count == 0)
             {
                 if (Caller == Enums.MyObjects.PrintFish || Caller == Enums.MyObjects.PrintFishNone)
                 {
