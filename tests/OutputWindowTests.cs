@@ -78,13 +78,22 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnPrint", "", new[] { "frmPrintFormat" });
+                frm_NodeProperties output = OpenOutputWindow(main);
+                // A card added at the root stands beside it at tree level, and the print takes it too.
+                var card = new cl_TFish { MaFish = @"{\rtf1\ansi card 2\par}", MaFishText = "card 2", SaveType = 2 };
+                Assert.Equal("", card.Insert());
+                var tree = (ucOutputViewReport)output.Controls["ucOutputViewReport1"];
+                var treeView = (TreeView)tree.Controls["treeView_Print"];
+                treeView.SelectedNode = treeView.Nodes[0];
+                tree.addFish(card.GetMaxID().ToString());
+                Run(output, "btnPrint", "", new[] { "frmPrintFormat" });
 
                 var preview = Application.OpenForms.OfType<Form21_PrintForm>().Single(f => !f.InvokeRequired);
                 string shown = ((CrystalReportViewer)preview.Controls[0]).Controls[0].Text;
                 preview.Close();
                 Assert.Contains("card 0", shown);
                 Assert.Contains("card 1", shown);
+                Assert.Contains("card 2", shown);
             }
         }
 

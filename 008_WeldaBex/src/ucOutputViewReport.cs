@@ -115,13 +115,13 @@ namespace WeldaBex
                 TreeNode trDirFolder = new TreeNode();
                 trDirFolder.Text = ob_Nodes.Matn;
                 trDirFolder.Name = "Folder" + i.ToString();
-                trDirFolder.ImageIndex = 1;
-                trDirFolder.SelectedImageIndex = 1;
+                trDirFolder.ImageIndex = ob_Nodes.Type == (int)NodeTypes.PrintFish3 ? 3 : 1;
+                trDirFolder.SelectedImageIndex = trDirFolder.ImageIndex;
 
                 cl_NodeProperties ob_NodeProperties = new cl_NodeProperties();
-                ob_NodeProperties.FishID = 0;
+                ob_NodeProperties.FishID = ob_Nodes.Type == (int)NodeTypes.PrintFish3 ? ob_Nodes.FID : 0;
                 ob_NodeProperties.NodeID = ob_Nodes.id;
-                ob_NodeProperties.NodeType = (int)NodeTypes.PrintFolder3;
+                ob_NodeProperties.NodeType = ob_Nodes.Type;
                 trDirFolder.Tag = ob_NodeProperties;
 
                 trRoot.Nodes.Add(trDirFolder);
@@ -972,7 +972,10 @@ namespace WeldaBex
             TreeView trPrint = null;
 
             if (treeView_Print.Nodes.Count == 0)
+            {
                 MessageBox.Show(Resources.NoFishInTreeEXE);
+                return false;
+            }
             trPrint = treeView_Print;
 
             if (trPrint == null) return false;
@@ -1157,7 +1160,8 @@ namespace WeldaBex
             ob_PrintProperties = Classes.BaseClass.BaseClass.GetPrintProperties();
             WordOperation wo = new WordOperation();
             
-            PrintAnyNodeInThisSelected(ref dsPrint, treeView_Print.Nodes[0], ob_PrintProperties);
+            foreach (TreeNode trTopNode in treeView_Print.Nodes)
+                PrintAnyNodeInThisSelected(ref dsPrint, trTopNode, ob_PrintProperties);
 
             // The once-per-run question state is reset after the walk, so the next print asks
             // again.
@@ -1250,7 +1254,11 @@ namespace WeldaBex
                 }
             }
             else
+            {
                 wo.CreateReportForCrystal(ob_NodeProperties.FishID, -1, ob_PrintProperties, out PathResult, out FishText, out TitlePrint, ob_PrintNodePropertise);
+                if (resultReport == DialogResult.Yes && !IsFishExist(ob_NodeProperties.FishID, obdsPrint))
+                    obdsPrint.Tables[0].Rows.Add(TitlePrint, PathResult, ob_NodeProperties.FishID, FishText);
+            }
 
             // When the answer is No (including when no question was asked), the single rendered
             // row is added unless the card is already present.
@@ -1300,8 +1308,7 @@ namespace WeldaBex
                 || ob_NodeParamSource.NodeType == (int)NodeTypes.PrintNodeNone3)
             {
                 if (ob_NodeParamDestination.NodeType == (int)NodeTypes.PrintNodes3 
-                    || ob_NodeParamDestination.NodeType == (int)NodeTypes.PrintFish3 
-                    || ob_NodeParamDestination.NodeType == (int)NodeTypes.PrintNodeNone3)
+                    || ob_NodeParamDestination.NodeType == (int)NodeTypes.PrintFish3)
                 {
                     trNewSabt = TrNoDestination.Parent;
                     // Assumes a card target always has a parent node; a top-level card would give
@@ -1548,7 +1555,7 @@ namespace WeldaBex
                     // A folder cannot go inside its own descendants. The target's path is searched
                     // for the source id in any position. For example, source 7 with target path
                     // "3;7;12" is refused.
-                    if (Path.Contains(ob_NodeParamSource.NodeID + ";") || Path.Contains(";" + ob_NodeParamSource.NodeID + ";") || Path.Contains(";" + ob_NodeParamSource.NodeID) || Path == ob_NodeParamSource.NodeID.ToString())
+                    if (Array.IndexOf(Path.Split(';'), ob_NodeParamSource.NodeID.ToString()) >= 0)
                     {
                         MessageBox.Show(" نمی توان شاخه پدر یک شاخه را به خودش اضافه کرد  ", " توجه ");
                         return;
@@ -1906,7 +1913,7 @@ namespace WeldaBex
 
             // Top-level entries sit directly in treeView_Print.Nodes, so the swap happens there
             // instead of in a parent's collection.
-            if (SelectNode.Level == 0 || ob_NodePropertySelect.NodeType == (int)NodeTypes.NodeFolder3 || ob_NodePropertySelect.NodeType == (int)NodeTypes.PrintNodeNone3 || ob_NodePropertySelect.NodeType == (int)NodeTypes.rootPrint)
+            if (SelectNode.Level == 0)
                 treeView_Print.Nodes.Insert(SelectNodeIndex, PrevNode);
             else
                 SelectNode.Parent.Nodes.Insert(SelectNodeIndex, PrevNode);
@@ -1945,7 +1952,7 @@ namespace WeldaBex
 
             NextNode.Remove();
 
-            if (SelectNode.Level == 0 || ob_NodePropertySelect.NodeType == (int)NodeTypes.NodeFolder3 || ob_NodePropertySelect.NodeType == (int)NodeTypes.PrintNodeNone3)
+            if (SelectNode.Level == 0)
                 treeView_Print.Nodes.Insert(SelectNodeIndex, NextNode);
             else
                 SelectNode.Parent.Nodes.Insert(SelectNodeIndex, NextNode);
