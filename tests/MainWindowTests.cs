@@ -93,13 +93,13 @@ namespace Fish.Tests
                     main.Show();
                     var shown = new List<Form>();
                     var timer = new Timer { Interval = 100 };
-                    // A dialog is acted on only once its window exists: Mono can run this timer while ShowDialog is still making the window, and closing it then disposes it.
+                    // A dialog is acted on only once its window exists, and is ended by its DialogResult: Mono can run this timer while ShowDialog is still making the window, and Close() without a window disposes it.
                     timer.Tick += delegate
                     {
                         Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired && f.Modal && f.Visible && f.IsHandleCreated);
                         if (top == null || shown.Contains(top)) return;
                         shown.Add(top);
-                        top.BeginInvoke((Action)top.Close);
+                        top.DialogResult = DialogResult.Cancel;
                     };
                     timer.Start();
                     foreach (string item in new[] { "TSMINewGroup", "TSMIMakan", "TSMIPrintFormat", "TSMIDomain", "TSMIHelp" })
