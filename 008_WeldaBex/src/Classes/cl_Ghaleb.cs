@@ -39,12 +39,12 @@ namespace WeldaBex.Classes
         }
 
         /// <summary>
-        /// An empty table gives a null max that fails conversion.
+        /// An empty table gives a null max, which returns -1.
         /// </summary>
         public long GetMaxID()
         {
             DataSet dataset = GetList(" select max(id) as MaxID from tbl_Ghaleb ", "", "");
-            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0))
+            if ((dataset == null) || (dataset.Tables[0].Rows.Count == 0) || (dataset.Tables[0].Rows[0][0] == DBNull.Value))
                 return -1;
             return Convert.ToInt64(dataset.Tables[0].Rows[0][0].ToString());
         }
