@@ -161,8 +161,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_Backup where id=" + Id;
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql, BaseClass.BaseClass.HelPath);
-                Fetch(dataset, 0);
-                return "";
+                return Fetch(dataset, 0);
             }
             catch (Exception)
             {

@@ -194,8 +194,7 @@ namespace WeldaBex.Classes
             {
                 var sql = "select * from tbl_Book  where ID=" + Id;
                 var DSO = BaseClass.BaseClass.ExecuteDataset(sql);
-                Fetch(DSO, 0);
-                return "";
+                return Fetch(DSO, 0);
             }
             catch (Exception)
             {

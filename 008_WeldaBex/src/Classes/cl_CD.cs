@@ -217,8 +217,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_CD  where id=" + Id.ToString();
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql);
-                this.Fetch(dataset, 0);
-                return ("");
+                return this.Fetch(dataset, 0);
             }
             catch (Exception ex)
             {

@@ -316,8 +316,7 @@ namespace WeldaBex.Classes
             {
                 string SQL = "select * from tbl_FishManaba where Id=" + Id.ToString();
                 DataSet ds = BaseClass.BaseClass.ExecuteDataset(SQL);
-                Fetch(ds, 0);
-                return "";
+                return Fetch(ds, 0);
             }
             catch (Exception)
             {

@@ -233,8 +233,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_MidelGhaleb where id=" + Id;
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql);
-                Fetch(dataset, 0);
-                return "";
+                return Fetch(dataset, 0);
             }
             catch (Exception)
             {

@@ -180,8 +180,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_MidelMakan where Id=" + Id;
                 DataSet dataset = WeldaBex.Classes.BaseClass.BaseClass.ExecuteDataset(sql);
-                Fetch(dataset, 0);
-                return "";
+                return Fetch(dataset, 0);
             }
             catch (Exception ex)
             {

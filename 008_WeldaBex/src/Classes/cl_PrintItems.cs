@@ -172,8 +172,7 @@ namespace WeldaBex.Classes
             {
                 var sql = "select * from tbl_PrintItems where Id=" + Id;
                 var DSO = BaseClass.BaseClass.ExecuteDataset(sql);
-                Fetch(DSO, 0);
-                return "";
+                return Fetch(DSO, 0);
             }
             catch (Exception)
             {

@@ -216,10 +216,8 @@ namespace WeldaBex.Classes
            {
                System.String q = "select * from tbl_PrintNodes where Id=" + Id.ToString();
                DataSet ds = BaseClass.BaseClass.ExecuteDataset(q);
-               // The result of Fetch is ignored, so an empty result still returns "" and leaves
-               // the fields unchanged.
-               Fetch(ds, 0);
-               return "";
+               // The status of Fetch is passed on, so an empty result reports the error.
+               return Fetch(ds, 0);
            }
            catch (Exception)
            {

@@ -244,8 +244,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_PrintNodesNone where Id=" + Id.ToString();
                 DataSet ds = Classes.BaseClass.BaseClass.ExecuteDataset(sql);
-                this.Fetch(ds, 0);
-                return "";
+                return this.Fetch(ds, 0);
             }
             catch (Exception exc)
             {

@@ -188,8 +188,7 @@ namespace WeldaBex.Classes
             {
                 string s = "select * from TGrupe where IDGrupe=" + Id;
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(s);
-                Fetch(dataset, 0);
-                return "";
+                return Fetch(dataset, 0);
             }
             catch (Exception ex)
             {

@@ -285,8 +285,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from TMIdelGrupe where Id=" + Id.ToString();
                 DataSet ds = Classes.BaseClass.BaseClass.ExecuteDataset(sql);
-                this.Fetch(ds, 0);
-                return "";
+                return this.Fetch(ds, 0);
             }
             catch (Exception exc)
             {

@@ -270,9 +270,7 @@ namespace WeldaBex.Classes
 			if(dts ==null || dts.Tables[0].Rows.Count==0 )
 			 return " سطری پیدا نشد ";
 			else
-				Fetch(dts,0);
-
-			return "";
+				return Fetch(dts,0);
 		}
 
 		/// <summary>
@@ -318,8 +316,7 @@ namespace WeldaBex.Classes
 			{
 				string sql ="select * from TNemayeh where NID="+ Id;
 				DataSet dts = BaseClass.BaseClass.ExecuteDataset(sql);
-				Fetch(dts,0);
-				return "";
+				return Fetch(dts,0);
 			}
 			catch(Exception )
 			{

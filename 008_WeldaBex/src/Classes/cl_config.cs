@@ -148,10 +148,8 @@ namespace WeldaBex.Classes
                 // SQL text.
                 string sql = "select * from config where id=" + Id.ToString();
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql, BaseClass.BaseClass.HelPath);
-                // The inner Fetch's return text is not passed back. This method returns an empty
-                // string whenever the query runs without throwing.
-                this.Fetch(dataset, 0);
-                return ("");
+                // The inner Fetch's return text is passed back, so a missing row reports the error.
+                return this.Fetch(dataset, 0);
             }
             catch (Exception ex)
             {

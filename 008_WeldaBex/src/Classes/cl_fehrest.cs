@@ -247,8 +247,7 @@ namespace WeldaBex.Classes
             {
                 string sql = "select * from tbl_Fehrest where Id=" + Id;
                 DataSet dataset = BaseClass.BaseClass.ExecuteDataset(sql);
-                Fetch(dataset, 0);
-                return "";
+                return Fetch(dataset, 0);
             }
             catch (Exception)
             {
