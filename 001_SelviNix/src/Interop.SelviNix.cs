@@ -7,7 +7,7 @@ namespace SelviNix
     
     /// <summary>
     /// The ErrorCodeConstants enumeration: the return codes ElriTia and MimeLin name ErrorConstants.
-    /// Here ErrorConstants is the Error event's own enum (ecName..ecBitesCount, Interop.SelviNix.2.cs).
+    /// Here ErrorConstants is the Error event's own enum (ecName..ecBitesCount, Interop.SelviNix.InterfacesAndEvents.cs).
     /// </summary>
     public enum ErrorCodeConstants
     {
