@@ -312,10 +312,19 @@ namespace WeldaBex
         }
 
         /// <summary>
+        /// Selects again, after a refill, the entry whose value was selected before it; a list that
+        /// had no selected value gets its old index back.
+        /// </summary>
+        private static void Reselect(ComboBox Box, object Value, int Index)
+        {
+            if (Value != null) Box.SelectedValue = Value; else Box.SelectedIndex = Index;
+        }
+
+        /// <summary>
         /// Reloads this form's lists and the main window's matching edit combos, and rebuilds the
         /// search tree when the search view is active. UpdateType selects the kind: 1 topics, 2
         /// groups, 3 audiences, 4 occasions. WorkType selects how the previous selection is
-        /// restored: "UPD" by index, "DELAM" and "DELKHAS" by parent text.
+        /// restored: "UPD" by the entry's id, "DELAM" and "DELKHAS" by parent text.
         /// </summary>
         private void UpdateAllCombo(byte UpdateType,string WorkType)
         {
@@ -417,9 +426,9 @@ namespace WeldaBex
 
                         if (WorkType == "UPD")
                         {
-                            if (IdMozuKolli != null) FR1.cmbMozuKolliEdit.SelectedValue = IdMozuKolli; else FR1.cmbMozuKolliEdit.SelectedIndex = IndMozuKolli;
-                            if (IdMozuAm != null) FR1.cmbMozuAmEdit.SelectedValue = IdMozuAm; else FR1.cmbMozuAmEdit.SelectedIndex = IndMozuAm;
-                            if (IdMozuKhas != null) FR1.cmbMozuKhasEdit.SelectedValue = IdMozuKhas; else FR1.cmbMozuKhasEdit.SelectedIndex = IndMozuKhas;
+                            Reselect(FR1.cmbMozuKolliEdit, IdMozuKolli, IndMozuKolli);
+                            Reselect(FR1.cmbMozuAmEdit, IdMozuAm, IndMozuAm);
+                            Reselect(FR1.cmbMozuKhasEdit, IdMozuKhas, IndMozuKhas);
                         }
 
                         // The search lists, the data set and the topic tree are rebuilt only when
@@ -470,7 +479,7 @@ namespace WeldaBex
                         
                         if (WorkType == "UPD")
                         {
-                            if (IdMozuKolli != null) FR1.cmbGruopEdit.SelectedValue = IdMozuKolli; else FR1.cmbGruopEdit.SelectedIndex = IndMozuKolli;                            
+                            Reselect(FR1.cmbGruopEdit, IdMozuKolli, IndMozuKolli);                            
                         }
                         
                         if (FR1.CheckSearch)
@@ -513,7 +522,7 @@ namespace WeldaBex
 
                         if (WorkType == "UPD")
                         {
-                            if (IdMozuKolli != null) FR1.cmbMokhatabEdit.SelectedValue = IdMozuKolli; else FR1.cmbMokhatabEdit.SelectedIndex = IndMozuKolli;
+                            Reselect(FR1.cmbMokhatabEdit, IdMozuKolli, IndMozuKolli);
                         }
                       
                         if (FR1.CheckSearch)
@@ -557,7 +566,7 @@ namespace WeldaBex
 
                         if (WorkType == "UPD")
                         {
-                            if (IdMozuKolli != null) FR1.cmbMonasebatEdit.SelectedValue = IdMozuKolli; else FR1.cmbMonasebatEdit.SelectedIndex = IndMozuKolli;
+                            Reselect(FR1.cmbMonasebatEdit, IdMozuKolli, IndMozuKolli);
                         }
 
                         if (FR1.CheckSearch)
