@@ -98,7 +98,7 @@ namespace SELDEREX.Windows.Forms.ToolsControls
 			get
 			{
 				// Reading IsValid reruns validation and can show or clear the error icon; when
-				// Requiered is false the stored value stays unchanged, initially false.
+				// Requiered is false the field is reported valid.
 				OnValidating(new CancelEventArgs());
 				return _isValid;
 			}
@@ -243,7 +243,7 @@ namespace SELDEREX.Windows.Forms.ToolsControls
 		{
 			base.OnValidating(e);
 			// Only required fields are checked and only for blank or whitespace-only text;
-			// otherwise _isValid is left unchanged.
+			// a field that is not required is always valid.
 			if (Requiered)
 			{
 				if (string.IsNullOrEmpty(this.Text.Trim()))
@@ -257,6 +257,10 @@ namespace SELDEREX.Windows.Forms.ToolsControls
 					_isValid = true;
 					_errorProvider.SetError(this, "");
 				}
+			}
+			else
+			{
+				_isValid = true;
 			}
 		}
 		
