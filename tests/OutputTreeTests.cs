@@ -35,6 +35,29 @@ namespace Fish.Tests
             return form;
         }
 
+        /// <summary>Runs a step, answering OK to each message box it shows; returns how many it showed.</summary>
+        private static int ClosingMessages(Action step)
+        {
+            int boxes = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = DialogResult.OK; }
+            };
+            timer.Start();
+            try { step(); }
+            finally { timer.Stop(); }
+            return boxes;
+        }
+
+        /// <summary>The lines of a document that the Word export saved.</summary>
+        private static string[] WordLines(string file)
+        {
+            var doc = new RichTextBox { Rtf = File.ReadAllText(file) };
+            return doc.Text.Split('\n').Select(l => l.Trim()).Where(l => l != "").ToArray();
+        }
+
         private static string[] Texts(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().Select(n => System.Text.RegularExpressions.Regex.Replace(n.Text.Trim(), " +", " ")).ToArray();
@@ -146,15 +169,47 @@ namespace Fish.Tests
                     // The Word export (the output window's Word button) prints the chosen fields in their order.
                     string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
                     Directory.CreateDirectory(dir);
-                    new WordOperation().SaveFile(dir, "out.doc", tree.SelectedNode, form);
-                    var doc = new RichTextBox { Rtf = File.ReadAllText(Path.Combine(dir, "out.doc")) };
-                    string[] lines = doc.Text.Split('\n').Select(l => l.Trim()).Where(l => l != "").ToArray();
+                    // Opening the saved document afterwards fails where no program can open it, with a message.
+                    ClosingMessages(() => new WordOperation().SaveFile(dir, "out.doc", tree.SelectedNode, form));
+                    string[] lines = WordLines(Path.Combine(dir, "out.doc"));
                     // Mono's RTF writer garbles the Persian label "متن : "; its colon stays.
                     Assert.Equal(new[] { "sum one", ":", "text one", "sum two", ":", "text two" }, lines.Select(l => l.EndsWith(":") ? ":" : l).ToArray());
                 }
             }
         }
     
+        [Fact]
+        public void WordExportLooksUpEachSiblingsOwnSettingsAndReportsASaveThatFails()
+        {
+            using (Form1 main = BankWithThreeCards())
+            using (frm_NodeProperties form = OpenOutput(main))
+            {
+                // A folder holding folder A, whose field settings stop the look-ups below it, then folder B with card 1,
+                // whose own settings show its summary alone.
+                var ids = new long[3];
+                for (int i = 0; i < 3; i++)
+                {
+                    new cl_PrintNodes { Type = -11, Matn = "folder " + i, ParentID = ids[0], Olaviat = i }.insert();
+                    ids[i] = new cl_PrintNodes().GetMaxID();
+                }
+                new cl_PrintNodes { Type = -15, FID = 1, ParentID = ids[2] }.insert();
+                new cl_PrintNodesPropertiseItem { PrintNode = ids[1], EmalMoshakhasat = 1, ShowMatn = 1 }.insert();
+                new cl_PrintNodesPropertiseItem { PrintNode = new cl_PrintNodes().GetMaxID(), EmalMoshakhasat = 1, SubTree = 1, ShowKho = 1 }.insert();
+                var node = new TreeNode { Tag = new cl_NodeProperties { NodeID = ids[0], NodeType = -11 } };
+                string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+
+                ClosingMessages(() => new WordOperation().SaveFile(dir, "out.doc", node, form));
+                string[] lines = WordLines(Path.Combine(dir, "out.doc"));
+                Assert.Contains("sum one", lines);
+                Assert.DoesNotContain("text one", lines);
+
+                // Saving into a folder that is not there writes nothing and tells the user.
+                Assert.Equal(1, ClosingMessages(() => new WordOperation().SaveFile(Path.Combine(dir, "gone"), "out.doc", node, form)));
+                Assert.False(File.Exists(Path.Combine(dir, "gone", "out.doc")));
+            }
+        }
+
         [Fact]
         public void PrintFormatSettingsAreStoredAndTheNextPrintUsesThem()
         {

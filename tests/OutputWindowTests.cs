@@ -131,7 +131,8 @@ namespace Fish.Tests
         {
             using (Form1 main = ViewAndReadOnlyFormsTests.OpenShippedBank())
             {
-                Run(OpenOutputWindow(main), "btnPrintWord", "cards.doc", new[] { "DialogForm" });
+                // No program here opens the saved document, and the export says so.
+                Run(OpenOutputWindow(main), "btnPrintWord", "cards.doc", new[] { "DialogForm", "MessageBoxForm" });
 
                 var saved = new RichTextBox { Rtf = File.ReadAllText(Path.Combine(dir, "cards.doc")) };
                 Assert.Contains("card 0", saved.Text);

@@ -190,9 +190,8 @@ namespace WeldaBex.Classes.BaseClass
 
         /// <summary>
         /// Exports the tree node and, for a folder, everything below it into one Word document,
-        /// then opens that document. Every exception inside is swallowed, so a failure shows no
-        /// message and may leave no file at all. The node's Tag must hold a cl_NodeProperties
-        /// object.
+        /// then opens that document. A failure on the way shows its message and may leave no file.
+        /// The node's Tag must hold a cl_NodeProperties object.
         /// </summary>
         internal void SaveFile(string Path, string FileName, TreeNode Tr, frm_NodeProperties TeCreateWordForm)
         {
@@ -388,7 +387,10 @@ namespace WeldaBex.Classes.BaseClass
                 Process.Start(fullFileName);
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message, " توجه ", MessageBoxButtons.OK, MessageBoxIcon.Hand,
+                    MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            }
         }
 
         /// <summary>
@@ -403,10 +405,6 @@ namespace WeldaBex.Classes.BaseClass
             , cl_PrintNodesPropertise InherithFishProp, cl_PrintNodesPropertise InherithFolderProp
             , byte ItemSubTree, byte FolderSubTree, byte FishSubTree)
         {
-            // These values are passed on to child folders. They stay 1 unless a child's own row
-            // supplies a SubTree value. They are declared outside the child loop, so a value read
-            // for one child carries over to the children that come after it.
-            byte ItemSub = 1, FolderSub = 1, FishSub = 1;
             object hich2 = 0;
             object hich3 = 0;
 
@@ -435,6 +433,9 @@ namespace WeldaBex.Classes.BaseClass
             DataSet ob_DataSet = ob_PrintNodes.GetList(" where ParentID = " + ob_PrintNodes.id, " order by Olaviat ");
             for (int i = 0; i < ob_DataSet.Tables[0].Rows.Count; i++)
             {
+                // These values are passed on to a child folder. They stay 1 unless this child's
+                // own row supplies a SubTree value, and start again at 1 for the next child.
+                byte ItemSub = 1, FolderSub = 1, FishSub = 1;
                 var ob_PrintNodesItemProperties = new cl_PrintNodesPropertiseItem();
                 var ob_PrintNodesFishPropertise = new cl_PrintNodesPropertise();
                 var ob_PrintNodesFolderPropertise = new cl_PrintNodesPropertise();
