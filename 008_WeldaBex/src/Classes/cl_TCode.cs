@@ -33,12 +33,12 @@ namespace WeldaBex.Classes
 
         public string Update(Int64 CID, string Title)
         {
-            string sql = " update [TCode] set Title = ?, Olaviat=? where CID =" + CID;
+            string sql = " update [TCode] set Title = ? where CID =" + CID;
             try
             {
                 string Result = "";
 
-                Result = BaseClass.BaseClass.ExecuteNonQueryParametric(sql, Title, Olaviat);
+                Result = BaseClass.BaseClass.ExecuteNonQueryParametric(sql, Title);
                 return Result;
             }
             catch (Exception e)
