@@ -39,12 +39,11 @@ namespace WeldaBex.Classes
         {
             string s = " update [TGrupe] set " +
                 " NaGrupe=? " +
-                ",Olaviat=? " +
                 " where IDGrupe=" + IDGrupe;
             try
             {
                 string Res = "";
-                Res = BaseClass.BaseClass.ExecuteNonQueryParametric(s, NaGrupe, Olaviat);
+                Res = BaseClass.BaseClass.ExecuteNonQueryParametric(s, NaGrupe);
                 return Res;
             }
             catch (Exception ex)
