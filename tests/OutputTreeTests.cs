@@ -35,22 +35,6 @@ namespace Fish.Tests
             return form;
         }
 
-        /// <summary>Runs a step, answering OK to each message box it shows; returns how many it showed.</summary>
-        private static int ClosingMessages(Action step)
-        {
-            int boxes = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired && f.Visible && f.DialogResult == DialogResult.None) { boxes++; f.DialogResult = DialogResult.OK; }
-            };
-            timer.Start();
-            try { step(); }
-            finally { timer.Stop(); }
-            return boxes;
-        }
-
         /// <summary>The lines of a document that the Word export saved.</summary>
         private static string[] WordLines(string file)
         {
@@ -170,7 +154,7 @@ namespace Fish.Tests
                     string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
                     Directory.CreateDirectory(dir);
                     // Opening the saved document afterwards fails where no program can open it, with a message.
-                    ClosingMessages(() => new WordOperation().SaveFile(dir, "out.doc", tree.SelectedNode, form));
+                    SearchAndListsTests.Driving<Form>(() => new WordOperation().SaveFile(dir, "out.doc", tree.SelectedNode, form), null, DialogResult.OK);
                     string[] lines = WordLines(Path.Combine(dir, "out.doc"));
                     // Mono's RTF writer garbles the Persian label "متن : "; its colon stays.
                     Assert.Equal(new[] { "sum one", ":", "text one", "sum two", ":", "text two" }, lines.Select(l => l.EndsWith(":") ? ":" : l).ToArray());
@@ -199,13 +183,13 @@ namespace Fish.Tests
                 string dir = Path.Combine(Path.GetTempPath(), "word" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(dir);
 
-                ClosingMessages(() => new WordOperation().SaveFile(dir, "out.doc", node, form));
+                SearchAndListsTests.Driving<Form>(() => new WordOperation().SaveFile(dir, "out.doc", node, form), null, DialogResult.OK);
                 string[] lines = WordLines(Path.Combine(dir, "out.doc"));
                 Assert.Contains("sum one", lines);
                 Assert.DoesNotContain("text one", lines);
 
                 // Saving into a folder that is not there writes nothing and tells the user.
-                Assert.Equal(1, ClosingMessages(() => new WordOperation().SaveFile(Path.Combine(dir, "gone"), "out.doc", node, form)));
+                Assert.Equal(1, SearchAndListsTests.Driving<Form>(() => new WordOperation().SaveFile(Path.Combine(dir, "gone"), "out.doc", node, form), null, DialogResult.OK));
                 Assert.False(File.Exists(Path.Combine(dir, "gone", "out.doc")));
             }
         }

@@ -39,7 +39,7 @@ namespace Fish.Tests
         /// (unless Act closed it); each message box is answered with Answer. With no Act only boxes
         /// are answered. Returns the number of boxes.
         /// </summary>
-        private static int Driving<T>(Action Open, Action<T> Act, DialogResult Answer) where T : Form
+        internal static int Driving<T>(Action Open, Action<T> Act, DialogResult Answer) where T : Form
         {
             bool done = false;
             int boxes = 0;
